@@ -1,0 +1,8 @@
+namespace Empresa
+{
+    public class Categoria
+    {
+        public string nombre;
+        public string id;
+    }
+}

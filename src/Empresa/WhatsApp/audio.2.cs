@@ -1,0 +1,21 @@
+using System.Diagnostics;
+
+namespace Empresa;
+
+public class WppAudio
+{
+	[DebuggerBrowsable(DebuggerBrowsableState.Never)]
+	private string _id;
+
+	public string id
+	{
+		get
+		{
+			return _id;
+		}
+		set
+		{
+			_id = value;
+		}
+	}
+}
