@@ -1551,7 +1551,7 @@ public class Consultas : Form
 		IEnumerator enumerator = null;
 		try
 		{
-			enumerator = MyProject.Forms.TablaClientes.DataGridView1.Rows.GetEnumerator();
+			enumerator = ((IEnumerable)MyProject.Forms.TablaClientes.DataGridView1.Rows).GetEnumerator();
 			while (enumerator.MoveNext())
 			{
 				DataGridViewRow dataGridViewRow = (DataGridViewRow)enumerator.Current;

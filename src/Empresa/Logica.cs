@@ -128,7 +128,7 @@ namespace Empresa
 
         }
 
-        public DataSet consulta(string nombreTabla, string campos, string tabla, string condicion, string orden, string @base = "")
+        public DataSet consulta(string nombreTabla, string campos, string tabla, string condicion = "", string orden = "", string @base = "")
         {
             ds = new DataSet();
             //ALGORITMO QUE PERMITE HACER UN SQL DINAMICO, SOLO SE INDICA EL NOMBRE DE LA TABLA DE RESPUESTA(nombretabla), LOS CAMPOS(campos),LA TABLA DE CONSULTA(tabla), UNA CONDICION Y UN ORDEN.

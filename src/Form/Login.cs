@@ -32,7 +32,10 @@ namespace Empresa
             try
             {
                 if (Conversions.ToBoolean(Operators.NotObject(seguridad.VerificarLicencia())))
+                {
                     Close();
+                    return;
+                }
 
                 string filePath;
                 
@@ -227,7 +230,7 @@ namespace Empresa
         {
             ds = new DataSet();
             ds = logica.consulta("clientes", "cedula, nombre", "usuarios", " Inactivar = '0'",
-                Orden: "nombre");
+                orden: "nombre");
             dt = new DataTable();
             dt.Columns.Add("cedula", typeof(string));
             dt.Columns.Add("nombre", typeof(string));

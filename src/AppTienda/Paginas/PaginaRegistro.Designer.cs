@@ -19,8 +19,8 @@ namespace Empresa {
         private System.Windows.Forms.Button BtnMovil;
         private System.Windows.Forms.PictureBox PictureBox4;
         private System.Windows.Forms.Button Button2;
-        private System.Windows.Forms.TextBox TxtId;
-        private System.Windows.Forms.TextBox TxtNombre;
+        internal System.Windows.Forms.TextBox TxtId;
+        internal System.Windows.Forms.TextBox TxtNombre;
         private System.Windows.Forms.PictureBox ImgEscritorio;
         private System.Windows.Forms.Label LbDescripcion;
         private System.Windows.Forms.Label LbFecha;

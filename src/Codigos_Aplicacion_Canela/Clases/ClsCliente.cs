@@ -158,7 +158,7 @@ namespace Empresa
 				cmd.CommandText = query;
 				cmd.Parameters.AddWithValue("@Observacion", (object)texto);
 				cmd.Parameters.AddWithValue("@idcliente", (object)idcliente);
-				cmd.Parameters.AddWithValue("@idusuario", (object)Forms.Index.lblIndex.Text);
+				cmd.Parameters.AddWithValue("@idusuario", (object)My.MyProject.Forms.Index.lblIndex.Text);
 				cmd.Parameters.AddWithValue("@fecha", Microsoft.VisualBasic.DateAndTime.Now.ToShortDateString());
 				con.Open();
 				cmd.ExecuteNonQuery();
@@ -180,12 +180,12 @@ namespace Empresa
 			System.Exception ex;
 			try
 			{
-				if (!logica.FormAbierto(Forms.Clientes) &
-					!logica.FormAbierto(Forms.SeguimientoComercial))
+				if (!logica.FormAbierto(My.MyProject.Forms.Clientes) &
+					!logica.FormAbierto(My.MyProject.Forms.SeguimientoComercial))
 				{
 					try
 					{
-						verificador = Forms.TablaClientes.DataGridView1.Rows.GetEnumerator();
+						verificador = ((System.Collections.IEnumerable)My.MyProject.Forms.TablaClientes.DataGridView1.Rows).GetEnumerator();
 						while (verificador.MoveNext())
 						{
 							DataGridViewRow objClient = (DataGridViewRow)verificador.Current;
@@ -290,16 +290,16 @@ namespace Empresa
 				listadoSoporte = new Cliente();
 				try
 				{
-					if (logica.FormAbierto(Forms.CorreosEnvio) |
-						!logica.FormAbierto(Forms.Clientes))
+					if (logica.FormAbierto(My.MyProject.Forms.CorreosEnvio) |
+						!logica.FormAbierto(My.MyProject.Forms.Clientes))
 					{ //busca en la memoria para evitar consulta a la base de datos
-						if (Forms.TablaClientesVentas.DataGridView1.Rows.Count < 1)
+						if (My.MyProject.Forms.TablaClientesVentas.DataGridView1.Rows.Count < 1)
 						{
-							Forms.TablaClientesVentas.cargarGrilla();
+							My.MyProject.Forms.TablaClientesVentas.cargarGrilla();
 						}
 						try
 						{
-							verificador = Forms.TablaClientesVentas.DataGridView1.Rows.GetEnumerator();
+							verificador = ((System.Collections.IEnumerable)My.MyProject.Forms.TablaClientesVentas.DataGridView1.Rows).GetEnumerator();
 							while (verificador.MoveNext())
 							{//recorre la tabla de clientes que esta en la memoria
 							 //hasta encontrar el cliente que coincide con la cedula
@@ -479,7 +479,7 @@ namespace Empresa
 				cmd.Parameters.AddWithValue("@Pais", (object)obj.Pais);
 				cmd.Parameters.AddWithValue("@TipoCliente", (object)obj.TipoCliente);
 				cmd.Parameters.AddWithValue("@NombreComercial", (object)obj.NombreComercial);
-				cmd.Parameters.AddWithValue("@idusuario", (object)Forms.Index.lblIndex.Text);
+				cmd.Parameters.AddWithValue("@idusuario", (object)My.MyProject.Forms.Index.lblIndex.Text);
 				con.Open();
 				cmd.ExecuteNonQuery();
 				con.Close();

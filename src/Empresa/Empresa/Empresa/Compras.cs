@@ -322,7 +322,7 @@ namespace Empresa
                 IEnumerator enumerator = default;
                 try
                 {
-                    enumerator = this.DataGridView1.Rows.GetEnumerator();
+                    enumerator = ((IEnumerable)this.DataGridView1.Rows).GetEnumerator();
                     while (enumerator.MoveNext())
                     {
                         DataGridViewRow row = (DataGridViewRow)enumerator.Current;
@@ -647,7 +647,7 @@ namespace Empresa
                     IEnumerator enumerator = default;
                     try
                     {
-                        enumerator = this.DataGridView1.Rows.GetEnumerator();
+                        enumerator = ((IEnumerable)this.DataGridView1.Rows).GetEnumerator();
                         while (enumerator.MoveNext())
                         {
                             DataGridViewRow row = (DataGridViewRow)enumerator.Current;

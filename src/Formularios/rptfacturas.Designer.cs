@@ -1,0 +1,280 @@
+using System;
+using System.Diagnostics;
+using System.Runtime.CompilerServices;
+using System.Windows.Forms;
+using Microsoft.VisualBasic.CompilerServices;
+
+namespace Empresa
+{
+    [DesignerGenerated()]
+    public partial class rptfacturas : Form
+    {
+        [DebuggerNonUserCode()]
+        protected override void Dispose(bool disposing)
+        {
+            try
+            {
+                if (disposing && components is object)
+                    components.Dispose();
+            }
+            finally
+            {
+                base.Dispose(disposing);
+            }
+        }
+
+        // Required by the Windows Form Designer
+        private System.ComponentModel.IContainer components;
+
+        // NOTE: The following procedure is required by the Windows Form Designer
+        // It can be modified using the Windows Form Designer.  
+        // Do not modify it using the code editor.
+        [DebuggerStepThrough()]
+        private void InitializeComponent()
+        {
+            MenuStrip1 = new MenuStrip();
+            ExportarToolStripMenuItem = new ToolStripMenuItem();
+            ImprimirToolStripMenuItem = new ToolStripMenuItem();
+            Label2 = new Label();
+            dtDesde = new DateTimePicker();
+            Label3 = new Label();
+            dtHasta = new DateTimePicker();
+            BtnBuscar = new Button();
+            Label1 = new Label();
+            txtBuscar = new TextBox();
+            DataGridView1 = new DataGridView();
+            lblTotal = new Label();
+            ((System.ComponentModel.ISupportInitialize)DataGridView1).BeginInit();
+            MenuStrip1.SuspendLayout();
+            SuspendLayout();
+            // 
+            // MenuStrip1
+            // 
+            MenuStrip1.Items.AddRange(new ToolStripItem[] { ExportarToolStripMenuItem, ImprimirToolStripMenuItem });
+            MenuStrip1.Location = new System.Drawing.Point(0, 0);
+            MenuStrip1.Name = "MenuStrip1";
+            MenuStrip1.Size = new System.Drawing.Size(800, 24);
+            // 
+            // ExportarToolStripMenuItem
+            // 
+            ExportarToolStripMenuItem.Name = "ExportarToolStripMenuItem";
+            ExportarToolStripMenuItem.Text = "Exportar a Excel";
+            // 
+            // ImprimirToolStripMenuItem
+            // 
+            ImprimirToolStripMenuItem.Name = "ImprimirToolStripMenuItem";
+            ImprimirToolStripMenuItem.Text = "Imprimir";
+            // 
+            // Label2
+            // 
+            Label2.AutoSize = true;
+            Label2.Location = new System.Drawing.Point(12, 38);
+            Label2.Name = "Label2";
+            Label2.TabIndex = 0;
+            Label2.Text = "Desde";
+            // 
+            // dtDesde
+            // 
+            dtDesde.Format = DateTimePickerFormat.Short;
+            dtDesde.Location = new System.Drawing.Point(60, 35);
+            dtDesde.Name = "dtDesde";
+            dtDesde.Size = new System.Drawing.Size(150, 20);
+            dtDesde.TabIndex = 1;
+            // 
+            // Label3
+            // 
+            Label3.AutoSize = true;
+            Label3.Location = new System.Drawing.Point(230, 38);
+            Label3.Name = "Label3";
+            Label3.TabIndex = 2;
+            Label3.Text = "Hasta";
+            // 
+            // dtHasta
+            // 
+            dtHasta.Format = DateTimePickerFormat.Short;
+            dtHasta.Location = new System.Drawing.Point(280, 35);
+            dtHasta.Name = "dtHasta";
+            dtHasta.Size = new System.Drawing.Size(150, 20);
+            dtHasta.TabIndex = 3;
+            // 
+            // BtnBuscar
+            // 
+            BtnBuscar.Location = new System.Drawing.Point(450, 31);
+            BtnBuscar.Name = "BtnBuscar";
+            BtnBuscar.Size = new System.Drawing.Size(100, 28);
+            BtnBuscar.TabIndex = 4;
+            BtnBuscar.Text = "Buscar";
+            BtnBuscar.UseVisualStyleBackColor = true;
+            // 
+            // Label1
+            // 
+            Label1.AutoSize = true;
+            Label1.Location = new System.Drawing.Point(12, 68);
+            Label1.Name = "Label1";
+            Label1.TabIndex = 5;
+            Label1.Text = "Buscar";
+            // 
+            // txtBuscar
+            // 
+            txtBuscar.Location = new System.Drawing.Point(60, 65);
+            txtBuscar.Name = "txtBuscar";
+            txtBuscar.Size = new System.Drawing.Size(250, 20);
+            txtBuscar.TabIndex = 6;
+            // 
+            // DataGridView1
+            // 
+            DataGridView1.AllowUserToAddRows = false;
+            DataGridView1.AllowUserToDeleteRows = false;
+            DataGridView1.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
+            DataGridView1.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+            DataGridView1.Location = new System.Drawing.Point(12, 95);
+            DataGridView1.Name = "DataGridView1";
+            DataGridView1.ReadOnly = true;
+            DataGridView1.RowHeadersVisible = false;
+            DataGridView1.Size = new System.Drawing.Size(776, 335);
+            DataGridView1.TabIndex = 7;
+            // 
+            // lblTotal
+            // 
+            lblTotal.Anchor = AnchorStyles.Bottom | AnchorStyles.Left;
+            lblTotal.AutoSize = true;
+            lblTotal.Location = new System.Drawing.Point(12, 440);
+            lblTotal.Name = "lblTotal";
+            lblTotal.TabIndex = 8;
+            // 
+            // rptfacturas
+            // 
+            AutoScaleDimensions = new System.Drawing.SizeF(6.0f, 13.0f);
+            AutoScaleMode = AutoScaleMode.Font;
+            ClientSize = new System.Drawing.Size(800, 465);
+            Controls.Add(lblTotal);
+            Controls.Add(DataGridView1);
+            Controls.Add(txtBuscar);
+            Controls.Add(Label1);
+            Controls.Add(BtnBuscar);
+            Controls.Add(dtHasta);
+            Controls.Add(Label3);
+            Controls.Add(dtDesde);
+            Controls.Add(Label2);
+            Controls.Add(MenuStrip1);
+            MainMenuStrip = MenuStrip1;
+            Name = "rptfacturas";
+            StartPosition = FormStartPosition.CenterScreen;
+            Text = "Informe de facturas";
+            ((System.ComponentModel.ISupportInitialize)DataGridView1).EndInit();
+            MenuStrip1.ResumeLayout(false);
+            MenuStrip1.PerformLayout();
+            ResumeLayout(false);
+            PerformLayout();
+        }
+
+        internal virtual MenuStrip MenuStrip1 { get; set; }
+        internal virtual ToolStripMenuItem ExportarToolStripMenuItem
+        {
+            get
+            {
+                return withEventsField_ExportarToolStripMenuItem;
+            }
+
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                EventHandler ToolStripMenuItemEventHandler = ExportarToolStripMenuItem_Click;
+                if (withEventsField_ExportarToolStripMenuItem != null)
+                {
+                    withEventsField_ExportarToolStripMenuItem.Click -= ToolStripMenuItemEventHandler;
+                }
+
+                withEventsField_ExportarToolStripMenuItem = value;
+                if (withEventsField_ExportarToolStripMenuItem != null)
+                {
+                    withEventsField_ExportarToolStripMenuItem.Click += ToolStripMenuItemEventHandler;
+                }
+            }
+        }
+        [NonSerialized()]
+        private ToolStripMenuItem withEventsField_ExportarToolStripMenuItem;
+        internal virtual ToolStripMenuItem ImprimirToolStripMenuItem
+        {
+            get
+            {
+                return withEventsField_ImprimirToolStripMenuItem;
+            }
+
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                EventHandler ToolStripMenuItemEventHandler = ImprimirToolStripMenuItem_Click;
+                if (withEventsField_ImprimirToolStripMenuItem != null)
+                {
+                    withEventsField_ImprimirToolStripMenuItem.Click -= ToolStripMenuItemEventHandler;
+                }
+
+                withEventsField_ImprimirToolStripMenuItem = value;
+                if (withEventsField_ImprimirToolStripMenuItem != null)
+                {
+                    withEventsField_ImprimirToolStripMenuItem.Click += ToolStripMenuItemEventHandler;
+                }
+            }
+        }
+        [NonSerialized()]
+        private ToolStripMenuItem withEventsField_ImprimirToolStripMenuItem;
+        internal virtual Label Label2 { get; set; }
+        internal virtual DateTimePicker dtDesde { get; set; }
+        internal virtual Label Label3 { get; set; }
+        internal virtual DateTimePicker dtHasta { get; set; }
+        internal virtual Button BtnBuscar
+        {
+            get
+            {
+                return withEventsField_BtnBuscar;
+            }
+
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                EventHandler ButtonEventHandler = BtnBuscar_Click;
+                if (withEventsField_BtnBuscar != null)
+                {
+                    withEventsField_BtnBuscar.Click -= ButtonEventHandler;
+                }
+
+                withEventsField_BtnBuscar = value;
+                if (withEventsField_BtnBuscar != null)
+                {
+                    withEventsField_BtnBuscar.Click += ButtonEventHandler;
+                }
+            }
+        }
+        [NonSerialized()]
+        private Button withEventsField_BtnBuscar;
+        internal virtual Label Label1 { get; set; }
+        internal virtual TextBox txtBuscar
+        {
+            get
+            {
+                return withEventsField_txtBuscar;
+            }
+
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                EventHandler TextBoxEventHandler = txtBuscar_TextChanged;
+                if (withEventsField_txtBuscar != null)
+                {
+                    withEventsField_txtBuscar.TextChanged -= TextBoxEventHandler;
+                }
+
+                withEventsField_txtBuscar = value;
+                if (withEventsField_txtBuscar != null)
+                {
+                    withEventsField_txtBuscar.TextChanged += TextBoxEventHandler;
+                }
+            }
+        }
+        [NonSerialized()]
+        private TextBox withEventsField_txtBuscar;
+        internal virtual DataGridView DataGridView1 { get; set; }
+        internal virtual Label lblTotal { get; set; }
+    }
+}
