@@ -804,6 +804,9 @@ CREATE TABLE IF NOT EXISTS compraonline (
   Factura VARCHAR(45) DEFAULT '',
   UrlFactura VARCHAR(1000) DEFAULT '',
   opHecha VARCHAR(20) DEFAULT '',
+  idSede VARCHAR(10) DEFAULT '',
+  IdProducto INT DEFAULT 0,
+  Cantidad INT DEFAULT 1,
   PRIMARY KEY (idCompraOnline)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 

@@ -61,6 +61,19 @@ fi
 sql() { mariadb --socket="$SOCK" -uroot "$@"; }
 corre() { mariadb-admin --socket="$SOCK" -uroot ping >/dev/null 2>&1; }
 
+ajustes() { sql -N -e 'SELECT @@lower_case_table_names, @@have_ssl, @@datadir'; }
+
+# Un MariaDB que ya corre sin estos ajustes (p. ej. el que arranca el paquete con /var/lib/mysql,
+# que no se puede pasar a lower_case_table_names=1) se detiene para arrancar el de este proyecto.
+if corre; then
+  read -r LCTN SSL DIR <<<"$(ajustes)"
+  if [ "$LCTN" != "1" ] || [ "$SSL" != "YES" ] || [ "${DIR%/}" != "$DATA" ]; then
+    echo "db/setup.sh: se detiene el MariaDB de $DIR (lower_case_table_names=$LCTN, have_ssl=$SSL)" >&2
+    mariadb-admin --socket="$SOCK" -uroot shutdown
+    for _ in $(seq 1 60); do corre || break; sleep 1; done
+  fi
+fi
+
 if ! corre; then
   if [ ! -d "$DATA/mysql" ]; then
     mariadb-install-db --defaults-file="$CNF" --auth-root-authentication-method=socket \
@@ -75,7 +88,7 @@ if ! corre; then
   corre || { echo "db/setup.sh: MariaDB no arrancó (ver $LOG)" >&2; tail -n 20 "$LOG" >&2; exit 1; }
 fi
 
-read -r LCTN SSL <<<"$(sql -N -e 'SELECT @@lower_case_table_names, @@have_ssl')"
+read -r LCTN SSL DIR <<<"$(ajustes)"
 if [ "$LCTN" != "1" ] || [ "$SSL" != "YES" ]; then
   echo "db/setup.sh: el servidor que corre tiene lower_case_table_names=$LCTN y have_ssl=$SSL (se esperan 1 y YES)" >&2
   exit 1

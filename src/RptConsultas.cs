@@ -235,7 +235,19 @@ namespace Empresa
         {
             get { return _ExportarAExcelToolStripMenuItem; }
             [MethodImpl(MethodImplOptions.Synchronized)]
-            set { _ExportarAExcelToolStripMenuItem = value; }
+            set
+            {
+                EventHandler value2 = new EventHandler(ExportarAExcelToolStripMenuItem_Click);
+                if (_ExportarAExcelToolStripMenuItem != null)
+                {
+                    _ExportarAExcelToolStripMenuItem.Click -= value2;
+                }
+                _ExportarAExcelToolStripMenuItem = value;
+                if (_ExportarAExcelToolStripMenuItem != null)
+                {
+                    _ExportarAExcelToolStripMenuItem.Click += value2;
+                }
+            }
         }
         internal virtual ToolStripMenuItem VerTodasLasSedesToolStripMenuItem
         {

@@ -5,7 +5,7 @@ cd "$(dirname "$0")/.."
 dotnet build tests/Tests.csproj -nologo -v q
 runner="$HOME/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe"
 set +e
-xvfb-run -a mono "$runner" tests/bin/Tests.dll -noshadow -parallel none | tee /tmp/empresa-tests.log
+LANG=es_CO.UTF-8 xvfb-run -a mono "$runner" tests/bin/Tests.dll -noshadow -parallel none | tee /tmp/empresa-tests.log
 status=${PIPESTATUS[0]}
 set -e
 grep -oE "Total: [0-9]+, Errors: [0-9]+, Failed: [0-9]+, Skipped: [0-9]+" /tmp/empresa-tests.log | tail -1 |

@@ -377,7 +377,16 @@ public class Consultas : Form
 		[MethodImpl(MethodImplOptions.Synchronized)]
 		set
 		{
+			EventHandler eventHandler = txtNombreCliente_LostFocus;
+			if (_TxtNombreCliente != null)
+			{
+				_TxtNombreCliente.LostFocus -= eventHandler;
+			}
 			_TxtNombreCliente = value;
+			if (_TxtNombreCliente != null)
+			{
+				_TxtNombreCliente.LostFocus += eventHandler;
+			}
 		}
 	}
 

@@ -68,7 +68,7 @@ namespace Empresa
             catch (Exception ex)
             {
             }
-            cmbUsuarios.SelectedValue = ConfigurationManager.AppSettings["sesion"];
+            cmbUsuarios.SelectedValue = My.MyProject.Forms.Index.TxtIdusuario.Text;
             cmbUsuarios.DropDownStyle = ComboBoxStyle.DropDown;
             cmbUsuarios.AutoCompleteMode = AutoCompleteMode.SuggestAppend;
             cmbUsuarios.AutoCompleteSource = AutoCompleteSource.ListItems;

@@ -164,6 +164,7 @@ namespace Empresa
             ConexiónToolStripMenuItem.Name = "ConexiónToolStripMenuItem";
             ConexiónToolStripMenuItem.Size = new Size(70, 20);
             ConexiónToolStripMenuItem.Text = "Conexión";
+            ConexiónToolStripMenuItem.Click += ConexionToolStripMenuItem_Click;
             // 
             // LinkLabel3
             // 

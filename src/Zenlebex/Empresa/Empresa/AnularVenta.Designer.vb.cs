@@ -313,7 +313,18 @@ namespace Empresa
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
+				EventHandler value2 = chkDevolverMonto_CheckedChanged;
+				RadioButton chkDevolverMonto = _chkDevolverMonto;
+				if (chkDevolverMonto != null)
+				{
+					chkDevolverMonto.CheckedChanged -= value2;
+				}
 				_chkDevolverMonto = value;
+				chkDevolverMonto = _chkDevolverMonto;
+				if (chkDevolverMonto != null)
+				{
+					chkDevolverMonto.CheckedChanged += value2;
+				}
 			}
 		}
 
