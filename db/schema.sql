@@ -381,7 +381,7 @@ CREATE TABLE IF NOT EXISTS consultas (
   HoraFin TIME DEFAULT NULL,
   IdUsuarioCreacion VARCHAR(30) DEFAULT '',
   EnSala TINYINT(1) DEFAULT 0,
-  Estado VARCHAR(60) DEFAULT '',
+  Estado VARCHAR(60) DEFAULT 'PENDIENTE',
   PRIMARY KEY (idconsultas),
   KEY ix_consultas_fecha (Fecha)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
@@ -399,6 +399,7 @@ CREATE TABLE IF NOT EXISTS agendasoluciondudas (
   link VARCHAR(500) DEFAULT '',
   estado VARCHAR(45) DEFAULT 'PENDIENTE',
   asignadoa VARCHAR(30) DEFAULT '',
+  calificacion INT DEFAULT NULL,
   PRIMARY KEY (idagendasoluciondudas)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 

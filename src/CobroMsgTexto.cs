@@ -503,7 +503,7 @@ public class CobroMsgTexto : Form
 		DataGridView1.Columns["BaseDatos"].Width = 120;
 		DataGridView1.Columns["NMensajes"].Width = 80;
 		DataGridView1.Columns["Cobro"].Width = 80;
-		DataGridView1.Columns["Fecha"].Width = 0;
+		DataGridView1.Columns["Fecha"].Width = DataGridView1.Columns["Fecha"].MinimumWidth;
 		DataGridView1.Columns["Fecha"].Visible = false;
 		DataGridView1.Columns["Cobro"].DefaultCellStyle.Format = "C0";
 		dataGridViewButtonColumn.DefaultCellStyle.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;

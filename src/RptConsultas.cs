@@ -890,7 +890,7 @@ namespace Empresa
             DataGridView1.DataSource = dv;
             DataGridView1.Columns["idconsultas"].Visible = false;
             DataGridView1.Columns["cedula"].Visible = false;
-            DataGridView1.Columns["idconsultas"].Width = 0;
+            DataGridView1.Columns["idconsultas"].Width = DataGridView1.Columns["idconsultas"].MinimumWidth;
             DataGridView1.Columns["Fecha"].Width = 80;
             DataGridView1.Columns["HoraIni"].Width = 60;
             DataGridView1.Columns["HoraFin"].Width = 60;

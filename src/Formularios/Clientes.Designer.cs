@@ -83,6 +83,12 @@ namespace Empresa
             txtObservacion = new TextBox();
             TabPage2 = new TabPage();
             DataGridViewContactos = new DataGridView();
+            ColNombre = new DataGridViewTextBoxColumn();
+            ColCargo = new DataGridViewTextBoxColumn();
+            ColIndicativo = new DataGridViewTextBoxColumn();
+            ColCelular = new DataGridViewTextBoxColumn();
+            ColTelefono = new DataGridViewTextBoxColumn();
+            ColCorreo = new DataGridViewTextBoxColumn();
             Label24 = new Label();
             cmbTipoDocContacto = new ComboBox();
             Label25 = new Label();
@@ -194,6 +200,7 @@ namespace Empresa
             // cmbTipoDocumento
             // 
             cmbTipoDocumento.FormattingEnabled = true;
+            cmbTipoDocumento.DropDownStyle = ComboBoxStyle.DropDownList;
             cmbTipoDocumento.Location = new System.Drawing.Point(130, 15);
             cmbTipoDocumento.Name = "cmbTipoDocumento";
             cmbTipoDocumento.Size = new System.Drawing.Size(80, 21);
@@ -559,6 +566,7 @@ namespace Empresa
             // 
             // DataGridViewContactos
             // 
+            DataGridViewContactos.Columns.AddRange(new DataGridViewColumn[] { ColNombre, ColCargo, ColIndicativo, ColCelular, ColTelefono, ColCorreo });
             DataGridViewContactos.AllowUserToAddRows = false;
             DataGridViewContactos.AllowUserToDeleteRows = false;
             DataGridViewContactos.ReadOnly = true;
@@ -571,6 +579,42 @@ namespace Empresa
             DataGridViewContactos.Size = new System.Drawing.Size(715, 200);
             DataGridViewContactos.TabIndex = 0;
             // 
+            // ColNombre
+            // 
+            ColNombre.DataPropertyName = "Nombre";
+            ColNombre.HeaderText = "Nombre";
+            ColNombre.Name = "Nombre";
+            // 
+            // ColCargo
+            // 
+            ColCargo.DataPropertyName = "Cargo";
+            ColCargo.HeaderText = "Cargo";
+            ColCargo.Name = "Cargo";
+            // 
+            // ColIndicativo
+            // 
+            ColIndicativo.DataPropertyName = "Indicativo";
+            ColIndicativo.HeaderText = "Indicativo";
+            ColIndicativo.Name = "Indicativo";
+            // 
+            // ColCelular
+            // 
+            ColCelular.DataPropertyName = "Celular";
+            ColCelular.HeaderText = "Celular";
+            ColCelular.Name = "Celular";
+            // 
+            // ColTelefono
+            // 
+            ColTelefono.DataPropertyName = "Telefono";
+            ColTelefono.HeaderText = "Teléfono";
+            ColTelefono.Name = "Telefono";
+            // 
+            // ColCorreo
+            // 
+            ColCorreo.DataPropertyName = "Correo";
+            ColCorreo.HeaderText = "Correo";
+            ColCorreo.Name = "Correo";
+            // 
             // Label24
             // 
             Label24.AutoSize = true;
@@ -581,6 +625,7 @@ namespace Empresa
             // cmbTipoDocContacto
             // 
             cmbTipoDocContacto.FormattingEnabled = true;
+            cmbTipoDocContacto.DropDownStyle = ComboBoxStyle.DropDownList;
             cmbTipoDocContacto.Location = new System.Drawing.Point(90, 230);
             cmbTipoDocContacto.Name = "cmbTipoDocContacto";
             cmbTipoDocContacto.Size = new System.Drawing.Size(70, 21);
@@ -939,6 +984,12 @@ namespace Empresa
 
         [NonSerialized()]
         private DataGridView withEventsField_DataGridViewContactos;
+        internal virtual DataGridViewTextBoxColumn ColNombre { get; set; }
+        internal virtual DataGridViewTextBoxColumn ColCargo { get; set; }
+        internal virtual DataGridViewTextBoxColumn ColIndicativo { get; set; }
+        internal virtual DataGridViewTextBoxColumn ColCelular { get; set; }
+        internal virtual DataGridViewTextBoxColumn ColTelefono { get; set; }
+        internal virtual DataGridViewTextBoxColumn ColCorreo { get; set; }
         internal virtual Label Label24 { get; set; }
         internal virtual ComboBox cmbTipoDocContacto { get; set; }
         internal virtual Label Label25 { get; set; }

@@ -22,20 +22,25 @@ namespace Empresa
             logica = new Logica();
             persistencia = new Persistencia();
             InitializeComponent();
+            // los tipos de documento se cargan antes de que los llamadores usen cargarCampos
+            try
+            {
+                ds = logica.consulta("tipodoc", "idtipodocumento", "tipodocumento", "", "", "");
+                foreach (DataRow fila in ds.Tables["tipodoc"].Rows)
+                {
+                    cmbTipoDocumento.Items.Add(fila[0].ToString());
+                    cmbTipoDocContacto.Items.Add(fila[0].ToString());
+                }
+            }
+            catch (Exception ex)
+            {
+            }
         }
 
         private void Clientes_Load(object sender, EventArgs e)
         {
             try
             {
-                ds = logica.consulta("tipodoc", "idtipodocumento", "tipodocumento", "", "", "");
-                cmbTipoDocumento.Items.Clear();
-                cmbTipoDocContacto.Items.Clear();
-                foreach (DataRow fila in ds.Tables["tipodoc"].Rows)
-                {
-                    cmbTipoDocumento.Items.Add(fila[0].ToString());
-                    cmbTipoDocContacto.Items.Add(fila[0].ToString());
-                }
                 ds = logica.consulta("tipocliente", "distinct TipoCliente", "clientes", "TipoCliente <> ''", "TipoCliente", "");
                 cmbTipoCliente.Items.Clear();
                 foreach (DataRow fila in ds.Tables["tipocliente"].Rows)
@@ -164,9 +169,9 @@ namespace Empresa
 
         private void BtnGuardar_Click(object sender, EventArgs e)
         {
-            if (Operators.CompareString(txtcedula.Text.Trim(), "", false) == 0)
+            if (Operators.CompareString(txtcedula.Text.Trim(), "", false) == 0 | Operators.CompareString(cmbTipoDocumento.Text, "", false) == 0)
             {
-                Interaction.MsgBox("Debe indicar el documento del cliente", MsgBoxStyle.OkOnly);
+                Interaction.MsgBox("Debe indicar el tipo y el número de documento del cliente", MsgBoxStyle.OkOnly);
                 return;
             }
 
@@ -201,10 +206,16 @@ namespace Empresa
             }
 
             // las tablas de clientes en memoria se recargan con el cambio
-            if (!Information.IsNothing(My.MyProject.Forms.TablaClientes.DataGridView1.DataSource))
-                My.MyProject.Forms.TablaClientes.cargarGrilla();
-            if (My.MyProject.Forms.TablaClientesVentas.DataGridView1.Rows.Count > 0)
-                My.MyProject.Forms.TablaClientesVentas.cargarGrilla();
+            try
+            {
+                if (!Information.IsNothing(My.MyProject.Forms.TablaClientes.DataGridView1.DataSource))
+                    My.MyProject.Forms.TablaClientes.cargarGrilla();
+                if (My.MyProject.Forms.TablaClientesVentas.DataGridView1.Rows.Count > 0)
+                    My.MyProject.Forms.TablaClientesVentas.cargarGrilla();
+            }
+            catch (Exception ex)
+            {
+            }
 
             idcliente = obj.cedula;
             txtcedula.ReadOnly = true;
@@ -273,8 +284,8 @@ namespace Empresa
             {
                 ds = logica.consulta("contactos", "idContactos, Nombre, Cargo, Indicativo, Celular, Telefono, Correo", "contactos",
                     "idcliente = '" + MySqlHelper.EscapeString(idcliente) + "' and Activo = 1", "Nombre", "");
+                DataGridViewContactos.AutoGenerateColumns = false;
                 DataGridViewContactos.DataSource = ds.Tables["contactos"];
-                DataGridViewContactos.Columns["idContactos"].Visible = false;
             }
             catch (Exception ex)
             {
@@ -300,7 +311,7 @@ namespace Empresa
         {
             if (e.RowIndex < 0)
                 return;
-            Contacto obj = persistencia.ConsultarContacto(DataGridViewContactos.Rows[e.RowIndex].Cells["idContactos"].Value.ToString());
+            Contacto obj = persistencia.ConsultarContacto(((DataRowView)DataGridViewContactos.Rows[e.RowIndex].DataBoundItem)["idContactos"].ToString());
             if (Information.IsNothing(obj))
                 return;
             txtIdContacto.Text = obj.idContactos.ToString();
