@@ -26,7 +26,7 @@ CREATE TABLE IF NOT EXISTS tipousuario (
 
 CREATE TABLE IF NOT EXISTS usuarios (
   cedula VARCHAR(30) NOT NULL,
-  nombre VARCHAR(150) DEFAULT '',
+  Nombre VARCHAR(150) DEFAULT '',
   contrasena VARCHAR(255) DEFAULT '',
   tipo_documento VARCHAR(20) DEFAULT 'CC',
   correo VARCHAR(150) DEFAULT '',
@@ -298,7 +298,7 @@ CREATE TABLE IF NOT EXISTS clientes (
   nombre2 VARCHAR(60) DEFAULT '',
   apellido1 VARCHAR(60) DEFAULT '',
   apellido2 VARCHAR(60) DEFAULT '',
-  celular VARCHAR(30) DEFAULT '',
+  Celular VARCHAR(30) DEFAULT '',
   telefono VARCHAR(30) DEFAULT '',
   correo VARCHAR(150) DEFAULT '',
   direccion VARCHAR(255) DEFAULT '',
@@ -388,8 +388,8 @@ CREATE TABLE IF NOT EXISTS consultas (
 
 CREATE TABLE IF NOT EXISTS agendasoluciondudas (
   idagendasoluciondudas INT NOT NULL AUTO_INCREMENT,
-  fecha DATE DEFAULT NULL,
-  hora TIME DEFAULT NULL,
+  Fecha DATE DEFAULT NULL,
+  Hora TIME DEFAULT NULL,
   nit VARCHAR(30) DEFAULT '',
   optica VARCHAR(150) DEFAULT '',
   contacto VARCHAR(150) DEFAULT '',
@@ -397,7 +397,7 @@ CREATE TABLE IF NOT EXISTS agendasoluciondudas (
   correo VARCHAR(150) DEFAULT '',
   tema VARCHAR(500) DEFAULT '',
   link VARCHAR(500) DEFAULT '',
-  estado VARCHAR(45) DEFAULT 'PENDIENTE',
+  Estado VARCHAR(45) DEFAULT 'PENDIENTE',
   asignadoa VARCHAR(30) DEFAULT '',
   calificacion INT DEFAULT NULL,
   PRIMARY KEY (idagendasoluciondudas)
@@ -986,10 +986,10 @@ CREATE TABLE IF NOT EXISTS paginaregistro (
   id INT NOT NULL AUTO_INCREMENT,
   nombre VARCHAR(150) DEFAULT '',
   titulo VARCHAR(255) DEFAULT '',
-  subtitulo VARCHAR(255) DEFAULT '',
+  subTitulo VARCHAR(255) DEFAULT '',
   boton VARCHAR(100) DEFAULT '',
   descripcion TEXT DEFAULT NULL,
-  fechaevento DATETIME DEFAULT NULL,
+  fechaEvento DATETIME DEFAULT NULL,
   PRIMARY KEY (id)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 

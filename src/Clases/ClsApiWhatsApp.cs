@@ -21,7 +21,7 @@ namespace Empresa
                 MySqlCommand cmd = new MySqlCommand();
                 cmd.Connection = conexion.traerConexion();
                 cmd.CommandType = CommandType.Text;
-                cmd.CommandText = "SELECT fecha As Fecha, if(idWhatsapp = @idChat, 'CLIENTE', 'ZALMEBEX') As Origen, tipo As Tipo, mensaje As Mensaje " +
+                cmd.CommandText = "SELECT fecha As Fecha, if(idWhatsapp = @idChat, 'CLIENTE', 'ZALMEBEX') As Origen, tipo As Tipo, mensaje As Mensaje, url As Url " +
                                   "FROM apiwhatsapp WHERE celular = @celular ORDER BY fecha;";
                 cmd.Parameters.AddWithValue("@idChat", idChat);
                 cmd.Parameters.AddWithValue("@celular", numero);

@@ -240,8 +240,8 @@ public partial class Notas : Form
             DataGridView1.DataSource = ds.Tables["notas"];
             DataGridView1.Columns["idnotas"].Visible = false;
             DataGridView1.Columns["idcliente"].Visible = false;
-            DataGridView1.Columns["fecha"].Width = 120;
-            DataGridView1.Columns["idusuario"].Width = 120;
+            DataGridView1.Columns["Fecha"].Width = 120;
+            DataGridView1.Columns["idUsuario"].Width = 120;
             DataGridView1.Columns["Nota"].Width = checked(base.Width - 280);
             foreach (DataGridViewColumn column in DataGridView1.Columns)
             {

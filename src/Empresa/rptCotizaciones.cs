@@ -69,7 +69,7 @@ namespace Empresa
             DataGridView1.Columns["valor"].Width = 80;
             DataGridView1.Columns["descuento"].Width = 80;
             DataGridView1.Columns["total"].Width = 80;
-            DataGridView1.Columns["Observacion"].Width = 80;
+            DataGridView1.Columns["observacion"].Width = 80;
             DataGridView1.Columns["Anio"].Visible = false;
             DataGridView1.Columns["Mes"].Visible = false;
             DataGridView1.Columns["Dia"].Visible = false;

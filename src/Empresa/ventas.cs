@@ -260,7 +260,7 @@ namespace Empresa
                     lbldescuento.Visible = false;
                 }
 
-                string impuestos = My.MyProject.Forms.Impuestos.txtValorAPagar.Text;
+                string impuestos = Strings.Format(Conversions.ToDecimal(My.MyProject.Forms.Impuestos.txtValorRETEFUENTE.Text) + Conversions.ToDecimal(My.MyProject.Forms.Impuestos.txtValorRETEICA.Text) + Conversions.ToDecimal(My.MyProject.Forms.Impuestos.txtValorRETEIVA.Text), "C2");
                 TxtImpuestos.Text = impuestos;
                 txtTotal.Text = Strings.Format(Convert.ToDouble(decimal.Add(subtotal, iva)) - Conversions.ToDouble(impuestos), "C0");
             }

@@ -40,6 +40,7 @@ namespace Empresa
             MnuSeguimiento = new ToolStripMenuItem();
             MnuBasesDatos = new ToolStripMenuItem();
             MnuLicencias = new ToolStripMenuItem();
+            MnuCrearBase = new ToolStripMenuItem();
             MenuVentas = new ToolStripMenuItem();
             MnuVentas = new ToolStripMenuItem();
             MnuAnularVenta = new ToolStripMenuItem();
@@ -48,9 +49,12 @@ namespace Empresa
             MnuAbonos = new ToolStripMenuItem();
             MnuCobroRecurrente = new ToolStripMenuItem();
             MnuComprasOnline = new ToolStripMenuItem();
+            MnuContratoNuevo = new ToolStripMenuItem();
             MenuInventario = new ToolStripMenuItem();
             MnuInventario = new ToolStripMenuItem();
             MnuExistencias = new ToolStripMenuItem();
+            MnuTrasladosInventario = new ToolStripMenuItem();
+            MnuCodigoBarras = new ToolStripMenuItem();
             MenuCompras = new ToolStripMenuItem();
             MnuCompras = new ToolStripMenuItem();
             MnuCierreCaja = new ToolStripMenuItem();
@@ -59,12 +63,15 @@ namespace Empresa
             MnuInformes = new ToolStripMenuItem();
             MnuComisiones = new ToolStripMenuItem();
             MnuInformesZalmebex = new ToolStripMenuItem();
+            MnuElegirBase = new ToolStripMenuItem();
             MenuSoporte = new ToolStripMenuItem();
             MnuSoporte = new ToolStripMenuItem();
             MnuCitas = new ToolStripMenuItem();
             MnuCitasCapacitacion = new ToolStripMenuItem();
             MnuCapacitaciones = new ToolStripMenuItem();
             MnuTareas = new ToolStripMenuItem();
+            MnuChatWhatsapp = new ToolStripMenuItem();
+            MnuSolucionDudas = new ToolStripMenuItem();
             MenuWeb = new ToolStripMenuItem();
             MnuPaginaWeb = new ToolStripMenuItem();
             MnuPaginasRegistro = new ToolStripMenuItem();
@@ -78,6 +85,7 @@ namespace Empresa
             MnuResolucion = new ToolStripMenuItem();
             MnuConfigComisiones = new ToolStripMenuItem();
             MnuPredeterminados = new ToolStripMenuItem();
+            MnuCambiarBase = new ToolStripMenuItem();
             lblIndex = new Label();
             TxtIdusuario = new TextBox();
             TxtTipoUsuario = new TextBox();
@@ -95,7 +103,7 @@ namespace Empresa
             // 
             // MenuClientes
             // 
-            MenuClientes.DropDownItems.AddRange(new ToolStripItem[] { MnuClientes, MnuBuscarCliente, MnuHistorial, MnuSeguimiento, MnuBasesDatos, MnuLicencias });
+            MenuClientes.DropDownItems.AddRange(new ToolStripItem[] { MnuClientes, MnuBuscarCliente, MnuHistorial, MnuSeguimiento, MnuBasesDatos, MnuLicencias, MnuCrearBase });
             MenuClientes.Name = "MenuClientes";
             MenuClientes.Text = "Clientes";
             // 
@@ -135,9 +143,15 @@ namespace Empresa
             MnuLicencias.Name = "MnuLicencias";
             MnuLicencias.Text = "Licencias";
             // 
+            // MnuCrearBase
+            // 
+            MnuCrearBase.Enabled = false;
+            MnuCrearBase.Name = "MnuCrearBase";
+            MnuCrearBase.Text = "Crear base de datos";
+            // 
             // MenuVentas
             // 
-            MenuVentas.DropDownItems.AddRange(new ToolStripItem[] { MnuVentas, MnuAnularVenta, MnuCotizacion, MnuBuscar, MnuAbonos, MnuCobroRecurrente, MnuComprasOnline });
+            MenuVentas.DropDownItems.AddRange(new ToolStripItem[] { MnuVentas, MnuAnularVenta, MnuCotizacion, MnuBuscar, MnuAbonos, MnuCobroRecurrente, MnuComprasOnline, MnuContratoNuevo });
             MenuVentas.Name = "MenuVentas";
             MenuVentas.Text = "Ventas";
             // 
@@ -183,9 +197,15 @@ namespace Empresa
             MnuComprasOnline.Name = "MnuComprasOnline";
             MnuComprasOnline.Text = "Compras online";
             // 
+            // MnuContratoNuevo
+            // 
+            MnuContratoNuevo.Enabled = false;
+            MnuContratoNuevo.Name = "MnuContratoNuevo";
+            MnuContratoNuevo.Text = "Contrato de orden de pedido";
+            // 
             // MenuInventario
             // 
-            MenuInventario.DropDownItems.AddRange(new ToolStripItem[] { MnuInventario, MnuExistencias });
+            MenuInventario.DropDownItems.AddRange(new ToolStripItem[] { MnuInventario, MnuExistencias, MnuTrasladosInventario, MnuCodigoBarras });
             MenuInventario.Name = "MenuInventario";
             MenuInventario.Text = "Inventario";
             // 
@@ -200,6 +220,18 @@ namespace Empresa
             MnuExistencias.Enabled = false;
             MnuExistencias.Name = "MnuExistencias";
             MnuExistencias.Text = "Existencias";
+            // 
+            // MnuTrasladosInventario
+            // 
+            MnuTrasladosInventario.Enabled = false;
+            MnuTrasladosInventario.Name = "MnuTrasladosInventario";
+            MnuTrasladosInventario.Text = "Traslados de inventario";
+            // 
+            // MnuCodigoBarras
+            // 
+            MnuCodigoBarras.Enabled = false;
+            MnuCodigoBarras.Name = "MnuCodigoBarras";
+            MnuCodigoBarras.Text = "Códigos de barras";
             // 
             // MenuCompras
             // 
@@ -227,7 +259,7 @@ namespace Empresa
             // 
             // MenuInformes
             // 
-            MenuInformes.DropDownItems.AddRange(new ToolStripItem[] { MnuInformes, MnuComisiones, MnuInformesZalmebex });
+            MenuInformes.DropDownItems.AddRange(new ToolStripItem[] { MnuInformes, MnuComisiones, MnuInformesZalmebex, MnuElegirBase });
             MenuInformes.Name = "MenuInformes";
             MenuInformes.Text = "Informes";
             // 
@@ -249,9 +281,15 @@ namespace Empresa
             MnuInformesZalmebex.Name = "MnuInformesZalmebex";
             MnuInformesZalmebex.Text = "Informes Zalmebex";
             // 
+            // MnuElegirBase
+            // 
+            MnuElegirBase.Enabled = false;
+            MnuElegirBase.Name = "MnuElegirBase";
+            MnuElegirBase.Text = "Base de datos de informes";
+            // 
             // MenuSoporte
             // 
-            MenuSoporte.DropDownItems.AddRange(new ToolStripItem[] { MnuSoporte, MnuCitas, MnuCitasCapacitacion, MnuCapacitaciones, MnuTareas });
+            MenuSoporte.DropDownItems.AddRange(new ToolStripItem[] { MnuSoporte, MnuCitas, MnuCitasCapacitacion, MnuCapacitaciones, MnuTareas, MnuChatWhatsapp, MnuSolucionDudas });
             MenuSoporte.Name = "MenuSoporte";
             MenuSoporte.Text = "Soporte y agenda";
             // 
@@ -284,6 +322,18 @@ namespace Empresa
             MnuTareas.Enabled = false;
             MnuTareas.Name = "MnuTareas";
             MnuTareas.Text = "Tareas y actas";
+            // 
+            // MnuChatWhatsapp
+            // 
+            MnuChatWhatsapp.Enabled = false;
+            MnuChatWhatsapp.Name = "MnuChatWhatsapp";
+            MnuChatWhatsapp.Text = "Chat de WhatsApp";
+            // 
+            // MnuSolucionDudas
+            // 
+            MnuSolucionDudas.Enabled = false;
+            MnuSolucionDudas.Name = "MnuSolucionDudas";
+            MnuSolucionDudas.Text = "Solución de dudas";
             // 
             // MenuWeb
             // 
@@ -323,7 +373,7 @@ namespace Empresa
             // 
             // MenuConfiguracion
             // 
-            MenuConfiguracion.DropDownItems.AddRange(new ToolStripItem[] { MnuUsuarios, MnuPermisos, MnuTiposUsuario, MnuResolucion, MnuConfigComisiones, MnuPredeterminados });
+            MenuConfiguracion.DropDownItems.AddRange(new ToolStripItem[] { MnuUsuarios, MnuPermisos, MnuTiposUsuario, MnuResolucion, MnuConfigComisiones, MnuPredeterminados, MnuCambiarBase });
             MenuConfiguracion.Name = "MenuConfiguracion";
             MenuConfiguracion.Text = "Configuración";
             // 
@@ -362,6 +412,12 @@ namespace Empresa
             MnuPredeterminados.Enabled = false;
             MnuPredeterminados.Name = "MnuPredeterminados";
             MnuPredeterminados.Text = "Predeterminados";
+            // 
+            // MnuCambiarBase
+            // 
+            MnuCambiarBase.Enabled = false;
+            MnuCambiarBase.Name = "MnuCambiarBase";
+            MnuCambiarBase.Text = "Cambiar base de datos";
             // 
             // lblIndex
             // 
@@ -449,6 +505,7 @@ namespace Empresa
         internal virtual ToolStripMenuItem MnuSeguimiento { get; set; }
         internal virtual ToolStripMenuItem MnuBasesDatos { get; set; }
         internal virtual ToolStripMenuItem MnuLicencias { get; set; }
+        internal virtual ToolStripMenuItem MnuCrearBase { get; set; }
         internal virtual ToolStripMenuItem MenuVentas
         {
             get
@@ -482,6 +539,7 @@ namespace Empresa
         internal virtual ToolStripMenuItem MnuAbonos { get; set; }
         internal virtual ToolStripMenuItem MnuCobroRecurrente { get; set; }
         internal virtual ToolStripMenuItem MnuComprasOnline { get; set; }
+        internal virtual ToolStripMenuItem MnuContratoNuevo { get; set; }
         internal virtual ToolStripMenuItem MenuInventario
         {
             get
@@ -510,6 +568,8 @@ namespace Empresa
         private ToolStripMenuItem withEventsField_MenuInventario;
         internal virtual ToolStripMenuItem MnuInventario { get; set; }
         internal virtual ToolStripMenuItem MnuExistencias { get; set; }
+        internal virtual ToolStripMenuItem MnuTrasladosInventario { get; set; }
+        internal virtual ToolStripMenuItem MnuCodigoBarras { get; set; }
         internal virtual ToolStripMenuItem MenuCompras
         {
             get
@@ -568,6 +628,7 @@ namespace Empresa
         internal virtual ToolStripMenuItem MnuInformes { get; set; }
         internal virtual ToolStripMenuItem MnuComisiones { get; set; }
         internal virtual ToolStripMenuItem MnuInformesZalmebex { get; set; }
+        internal virtual ToolStripMenuItem MnuElegirBase { get; set; }
         internal virtual ToolStripMenuItem MenuSoporte
         {
             get
@@ -599,6 +660,8 @@ namespace Empresa
         internal virtual ToolStripMenuItem MnuCitasCapacitacion { get; set; }
         internal virtual ToolStripMenuItem MnuCapacitaciones { get; set; }
         internal virtual ToolStripMenuItem MnuTareas { get; set; }
+        internal virtual ToolStripMenuItem MnuChatWhatsapp { get; set; }
+        internal virtual ToolStripMenuItem MnuSolucionDudas { get; set; }
         internal virtual ToolStripMenuItem MenuWeb
         {
             get
@@ -662,6 +725,7 @@ namespace Empresa
         internal virtual ToolStripMenuItem MnuResolucion { get; set; }
         internal virtual ToolStripMenuItem MnuConfigComisiones { get; set; }
         internal virtual ToolStripMenuItem MnuPredeterminados { get; set; }
+        internal virtual ToolStripMenuItem MnuCambiarBase { get; set; }
         internal virtual Label lblIndex { get; set; }
         internal virtual TextBox TxtIdusuario { get; set; }
         internal virtual TextBox TxtTipoUsuario { get; set; }

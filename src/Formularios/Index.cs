@@ -63,6 +63,7 @@ namespace Empresa
             MnuSeguimiento.Enabled = p.Seguimiento;
             MnuBasesDatos.Enabled = p.BaseDatos;
             MnuLicencias.Enabled = p.Licencias | p.Licenciamiento;
+            MnuCrearBase.Enabled = p.BaseDatos;
             MnuVentas.Enabled = p.ventas;
             MnuAnularVenta.Enabled = p.AnularVenta;
             MnuCotizacion.Enabled = p.Cotizacion;
@@ -70,19 +71,25 @@ namespace Empresa
             MnuAbonos.Enabled = p.abonos;
             MnuCobroRecurrente.Enabled = p.CobroRecurrente;
             MnuComprasOnline.Enabled = p.ComprasOnline;
+            MnuContratoNuevo.Enabled = p.ventas;
             MnuInventario.Enabled = p.inventario;
             MnuExistencias.Enabled = p.Existenciasinventario;
+            MnuTrasladosInventario.Enabled = p.Movinventario;
+            MnuCodigoBarras.Enabled = p.inventario;
             MnuCompras.Enabled = p.IndexCompras;
             MnuCierreCaja.Enabled = p.CierreCaja;
             MnuCuadresCaja.Enabled = p.InformeCuadreCaja;
             MnuInformes.Enabled = p.Informes;
             MnuComisiones.Enabled = p.Informes;
             MnuInformesZalmebex.Enabled = p.InformesZalmebex;
+            MnuElegirBase.Enabled = p.Informes;
             MnuSoporte.Enabled = p.Soporte;
             MnuCitas.Enabled = p.Citas;
             MnuCitasCapacitacion.Enabled = p.Capacitaciones;
             MnuCapacitaciones.Enabled = p.Capacitaciones;
             MnuTareas.Enabled = p.TareasyActas;
+            MnuChatWhatsapp.Enabled = p.Soporte;
+            MnuSolucionDudas.Enabled = p.Capacitaciones;
             MnuPaginaWeb.Enabled = p.PaginaWeb;
             MnuPaginasRegistro.Enabled = p.PagRegistro;
             MnuResultados.Enabled = p.VerResultados;
@@ -94,6 +101,7 @@ namespace Empresa
             MnuResolucion.Enabled = p.Configuracion;
             MnuConfigComisiones.Enabled = p.Configuracion;
             MnuPredeterminados.Enabled = p.Configuracion;
+            MnuCambiarBase.Enabled = p.BaseDatos;
         }
 
         private void Menu_DropDownItemClicked(object sender, ToolStripItemClickedEventArgs e)
@@ -127,6 +135,9 @@ namespace Empresa
                     break;
                 case "MnuLicencias":
                     My.MyProject.Forms.rptLicencias.ShowDialog();
+                    break;
+                case "MnuCrearBase":
+                    My.MyProject.Forms.CrearBase.ShowDialog();
                     break;
                 case "MnuVentas":
                     My.MyProject.Forms.ventas.Editando.Checked = false;
@@ -166,11 +177,20 @@ namespace Empresa
                 case "MnuComprasOnline":
                     My.MyProject.Forms.ComprasOnline.ShowDialog();
                     break;
+                case "MnuContratoNuevo":
+                    My.MyProject.Forms.ContratoNuevo.ShowDialog();
+                    break;
                 case "MnuInventario":
                     My.MyProject.Forms.Indexinventario.ShowDialog();
                     break;
                 case "MnuExistencias":
                     My.MyProject.Forms.Rptinventario.ShowDialog();
+                    break;
+                case "MnuTrasladosInventario":
+                    My.MyProject.Forms.Trasladosinventario.ShowDialog();
+                    break;
+                case "MnuCodigoBarras":
+                    My.MyProject.Forms.codigoDEBarras.ShowDialog();
                     break;
                 case "MnuCompras":
                     My.MyProject.Forms.IndexCompras.ShowDialog();
@@ -201,6 +221,9 @@ namespace Empresa
                 case "MnuInformesZalmebex":
                     My.MyProject.Forms.InformesZalmebex.ShowDialog();
                     break;
+                case "MnuElegirBase":
+                    My.MyProject.Forms.ElegirBase.ShowDialog();
+                    break;
                 case "MnuSoporte":
                     My.MyProject.Forms.Soporte.ShowDialog();
                     break;
@@ -215,6 +238,12 @@ namespace Empresa
                     break;
                 case "MnuTareas":
                     My.MyProject.Forms.rptTareas.ShowDialog();
+                    break;
+                case "MnuChatWhatsapp":
+                    My.MyProject.Forms.chatWhatsapp.ShowDialog();
+                    break;
+                case "MnuSolucionDudas":
+                    My.MyProject.Forms.SolucionDudas.ShowDialog();
                     break;
                 case "MnuPaginaWeb":
                     My.MyProject.Forms.PaginaWebLista.ShowDialog();
@@ -253,6 +282,14 @@ namespace Empresa
                     break;
                 case "MnuPredeterminados":
                     My.MyProject.Forms.ConfigPredeterminados.ShowDialog();
+                    break;
+                case "MnuCambiarBase":
+                    // las bases que se pueden elegir, como las lista ElegirBase
+                    My.MyProject.Forms.CambiarBase.cmbBASES.DataSource = logica.consulta("bases", "Nombre", "dbsoftix.databases", "", "Nombre", "").Tables["bases"];
+                    My.MyProject.Forms.CambiarBase.cmbBASES.DisplayMember = "Nombre";
+                    My.MyProject.Forms.CambiarBase.cmbBASES.ValueMember = "Nombre";
+                    Cursor = Cursors.Default;
+                    My.MyProject.Forms.CambiarBase.ShowDialog();
                     break;
             }
             Cursor = Cursors.Default;

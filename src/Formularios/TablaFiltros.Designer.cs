@@ -37,6 +37,7 @@ namespace Empresa
             Label1 = new Label();
             TxtFiltro = new TextBox();
             LblTotal = new Label();
+            ChkDemo = new CheckBox();
             DataGridView1 = new DataGridView();
             ((System.ComponentModel.ISupportInitialize)DataGridView1).BeginInit();
             Panel1.SuspendLayout();
@@ -45,6 +46,7 @@ namespace Empresa
             // Panel1
             // 
             Panel1.Dock = DockStyle.Top;
+            Panel1.Controls.Add(ChkDemo);
             Panel1.Controls.Add(LblTotal);
             Panel1.Controls.Add(TxtFiltro);
             Panel1.Controls.Add(Label1);
@@ -77,6 +79,16 @@ namespace Empresa
             LblTotal.Size = new Size(40, 13);
             LblTotal.TabIndex = 3;
             LblTotal.Text = "";
+            // 
+            // ChkDemo
+            // 
+            ChkDemo.AutoSize = true;
+            ChkDemo.Location = new Point(560, 11);
+            ChkDemo.Name = "ChkDemo";
+            ChkDemo.Size = new Size(100, 17);
+            ChkDemo.TabIndex = 5;
+            ChkDemo.Text = "Licencia DEMO";
+            ChkDemo.Visible = false;
             // 
             // DataGridView1
             // 
@@ -136,6 +148,32 @@ namespace Empresa
         private TextBox withEventsField_TxtFiltro;
 
         internal virtual Label LblTotal { get; set; }
+        internal virtual CheckBox ChkDemo
+        {
+            get
+            {
+                return withEventsField_ChkDemo;
+            }
+
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                EventHandler CheckedChangedHandler0 = ChkDemo_CheckedChanged;
+                if (withEventsField_ChkDemo != null)
+                {
+                    withEventsField_ChkDemo.CheckedChanged -= CheckedChangedHandler0;
+                }
+
+                withEventsField_ChkDemo = value;
+                if (withEventsField_ChkDemo != null)
+                {
+                    withEventsField_ChkDemo.CheckedChanged += CheckedChangedHandler0;
+                }
+            }
+        }
+        [NonSerialized()]
+        private CheckBox withEventsField_ChkDemo;
+
         internal virtual DataGridView DataGridView1
         {
             get

@@ -12,6 +12,7 @@ namespace Empresa
         private DataSet ds;
         private DataView dv;
         private string campoFiltro = "";
+        private bool licencias;
 
         public TablaFiltros()
         {
@@ -30,7 +31,7 @@ namespace Empresa
             foreach (DataGridViewColumn c in DataGridView1.Columns)
                 c.ReadOnly = true;
             TxtFiltro.Text = "";
-            LblTotal.Text = DataGridView1.Rows.Count + " registros";
+            ArmarFiltro();
         }
 
         // Elegir el cliente y la base de datos a la que se asigna una licencia (rptLicencias)
@@ -38,6 +39,9 @@ namespace Empresa
         {
             Cursor = Cursors.WaitCursor;
             Text = "Elegir cliente y base de datos";
+            licencias = true;
+            ChkDemo.Visible = true;
+            ChkDemo.Checked = false;
             ds = logica.consulta("clientes", "c.idcliente As Documento, concat(c.Nombres,' ',c.Apellidos) as Cliente, c.NombreComercial, if(isnull(db.nombre),'',db.nombre) as BaseDatos", "clientes c left join dbsoftix.databases db on db.idcliente = c.idcliente", "", "Cliente asc", "");
             if (ds != null)
             {
@@ -63,6 +67,8 @@ namespace Empresa
         {
             Cursor = Cursors.WaitCursor;
             Text = "Resultados páginas de registro";
+            licencias = false;
+            ChkDemo.Visible = false;
             ds = logica.consulta("registros", "p.nombre as Pagina, c.FechaCreacion as Fecha, c.idcliente as Documento, concat(c.Nombres,' ',c.Apellidos) as Nombre, c.NombreComercial, c.Celular, c.Correo, c.Ciudad", "clientes c inner join paginaregistro p on c.Pagina = p.nombre", "", "Fecha desc", "");
             if (ds != null)
             {
@@ -72,11 +78,15 @@ namespace Empresa
             Cursor = Cursors.Default;
         }
 
-        private void TxtFiltro_TextChanged(object sender, EventArgs e)
+        // Licencia DEMO: clientes que aún no tienen base de datos; si no, los que ya la tienen
+        private void ArmarFiltro()
         {
             try
             {
-                dv.RowFilter = Operators.CompareString(TxtFiltro.Text, "", false) == 0 ? "" : string.Format(campoFiltro, TxtFiltro.Text.Replace("'", "''"));
+                string filtro = Operators.CompareString(TxtFiltro.Text, "", false) == 0 ? "" : "(" + string.Format(campoFiltro, TxtFiltro.Text.Replace("'", "''")) + ")";
+                if (licencias)
+                    filtro = (ChkDemo.Checked ? "BaseDatos = ''" : "BaseDatos <> ''") + (Operators.CompareString(filtro, "", false) == 0 ? "" : " AND " + filtro);
+                dv.RowFilter = filtro;
                 LblTotal.Text = DataGridView1.Rows.Count + " registros";
             }
             catch (Exception ex)
@@ -84,6 +94,16 @@ namespace Empresa
                 ProjectData.SetProjectError(ex);
                 ProjectData.ClearProjectError();
             }
+        }
+
+        private void TxtFiltro_TextChanged(object sender, EventArgs e)
+        {
+            ArmarFiltro();
+        }
+
+        private void ChkDemo_CheckedChanged(object sender, EventArgs e)
+        {
+            ArmarFiltro();
         }
 
         private void DataGridView1_CellClick(object sender, DataGridViewCellEventArgs e)
@@ -94,6 +114,7 @@ namespace Empresa
             {
                 My.MyProject.Forms.rptLicencias.txtClienteLicencia.Text = DataGridView1.Rows[e.RowIndex].Cells["Documento"].Value.ToString();
                 My.MyProject.Forms.rptLicencias.txtbase.Text = DataGridView1.Rows[e.RowIndex].Cells["BaseDatos"].Value.ToString();
+                My.MyProject.Forms.rptLicencias.ChkLicenciaDemo.Checked = ChkDemo.Checked;
                 Close();
             }
         }

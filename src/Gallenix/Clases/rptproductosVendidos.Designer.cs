@@ -970,7 +970,7 @@ namespace Empresa
 
                 // formato columnas
                 DataGridView2.Columns["ValorVenta"].DefaultCellStyle.Format = "C2";
-                DataGridView2.Columns["IvaGenerado"].DefaultCellStyle.Format = "C2";
+                DataGridView2.Columns["IVAGenerado"].DefaultCellStyle.Format = "C2";
                 DataGridView2.Columns["Descuentos"].DefaultCellStyle.Format = "C2";
 
                 // muestro

@@ -7,14 +7,7 @@ namespace Microsoft.Office.Interop.Excel
 	[ComImport]
 	[TypeIdentifier]
 	[Guid("000208D5-0000-0000-C000-000000000046")]
-	[CoClass(typeof(ApplicationClass))]
 	public interface Application : _Application
-	{
-	}
-
-	[ComImport]
-	[Guid("00024500-0000-0000-C000-000000000046")]
-	public class ApplicationClass
 	{
 	}
 
