@@ -464,7 +464,7 @@ CREATE TABLE IF NOT EXISTS soporte (
   FechaSoporte DATETIME DEFAULT NULL,
   FechaAtencion DATETIME DEFAULT CURRENT_TIMESTAMP,
   idSolicitante VARCHAR(150) DEFAULT '',
-  Indicativo VARCHAR(10) DEFAULT '',
+  Indicativo VARCHAR(10) DEFAULT '+57',
   Contacto VARCHAR(60) DEFAULT '',
   `Database` VARCHAR(100) DEFAULT '',
   idSede VARCHAR(10) DEFAULT '',
@@ -479,7 +479,7 @@ CREATE TABLE IF NOT EXISTS soporte (
   FechaSolucion DATETIME DEFAULT NULL,
   Anulado TINYINT(1) DEFAULT 0,
   CreadoPor VARCHAR(255) DEFAULT '',
-  calificacion INT DEFAULT NULL,
+  calificacion INT DEFAULT 0,
   version VARCHAR(45) DEFAULT '',
   PRIMARY KEY (idSoporte),
   KEY ix_soporte_database (`Database`)

@@ -1716,6 +1716,10 @@ namespace Empresa
                 ChkImpresiones.Checked = obj.Impresiones;
                 ChkExportar.Checked = obj.ExportarExcel;
                 ChkRangos.Checked = obj.Rangos;
+                ChkTareasyActas.Checked = obj.TareasyActas;
+                ChkActas.Checked = obj.Actas;
+                ChkTareas.Checked = obj.Tareas;
+                chkcomprasOnline.Checked = obj.ComprasOnline;
                 chkCotizaciones.Checked = obj.Cotizaciones;
                 ChkCapacitaciones.Checked = obj.Capacitaciones;
                 ChkHistorial.Checked = obj.Historial;

@@ -571,7 +571,7 @@ namespace Empresa
             DataGridView1.DataSource = null;
             DataGridView1.Enabled = true;
             ds = new DataSet();
-            ds = logica.consulta("clientes", "TipoDocumento, cedula as Documento, NombreComercial, concat(Nombres,' ',Apellidos) as Nombre, Correo, Celular", "clientes", "", "", "");
+            ds = logica.consulta("clientes", "TipoDocumento, cedula as Documento, NombreComercial, concat(Nombres,' ',Apellidos) as Nombre, Correo, Celular, Estado", "clientes", "", "", "");
             dv = new DataView(ds.Tables["clientes"]);
             DataGridView1.DataSource = dv;
             foreach (DataGridViewColumn c in DataGridView1.Columns)

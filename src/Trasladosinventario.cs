@@ -822,7 +822,7 @@ public partial class Trasladosinventario : Form
 		if (CmbTipoproducto.Text.Contains("Varios"))
 		{
 			ds = new DataSet();
-			ds = logica.consulta("producto", "codigo,nombre,descripcionlente as descripcion,", "productos", "TipoProducto='PRODUCTO'", "", "");
+			ds = logica.consulta("producto", "codigo,nombre,descripcionlente as descripcion", "productos", "TipoProducto='PRODUCTO'", "", "");
 			DataTable dataTable = new DataTable();
 			dataTable = new DataTable();
 			dataTable.Columns.Add("codigo", typeof(string));

@@ -16,6 +16,7 @@ namespace Empresa.Tests
         public readonly Queue<string> Textos = new Queue<string>();
         public bool Si = true;
         public Func<Form, bool> AlAbrir;
+        private readonly HashSet<Form> atendidos = new HashSet<Form>();
 
         public Dialogos()
         {
@@ -42,9 +43,18 @@ namespace Empresa.Tests
                     form.Controls.OfType<TextBox>().First().Text = Textos.Count > 0 ? Textos.Dequeue() : "";
                     form.DialogResult = DialogResult.OK;
                 }
-                else if (AlAbrir != null && AlAbrir(form))
+                else if (AlAbrir != null && atendidos.Add(form))
                 {
-                    if (form.Visible) form.Close();
+                    // Outside the tick, so that the dialogs this one opens are answered too.
+                    form.BeginInvoke(new Action(() =>
+                    {
+                        if (AlAbrir(form))
+                        {
+                            if (form.Visible) form.Close();
+                        }
+                        else
+                            atendidos.Remove(form);
+                    }));
                 }
             }
         }

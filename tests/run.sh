@@ -3,7 +3,8 @@
 set -euo pipefail
 cd "$(dirname "$0")/.."
 dotnet build tests/Tests.csproj -nologo -v q
-runner="$HOME/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe"
+packages="$(dotnet nuget locals global-packages -l | sed 's/^global-packages: //')"
+runner="$packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe"
 set +e
 LANG=es_CO.UTF-8 xvfb-run -a mono "$runner" tests/bin/Tests.dll -noshadow -parallel none | tee /tmp/empresa-tests.log
 status=${PIPESTATUS[0]}

@@ -238,6 +238,7 @@ public partial class Notas : Form
         if (ds.Tables["notas"].Rows.Count != 0)
         {
             DataGridView1.DataSource = ds.Tables["notas"];
+            DataGridView1.Columns.Add(new DataGridViewButtonColumn { HeaderText = "Eliminar", Text = "Eliminar", UseColumnTextForButtonValue = true });
             DataGridView1.Columns["idnotas"].Visible = false;
             DataGridView1.Columns["idcliente"].Visible = false;
             DataGridView1.Columns["Fecha"].Width = 120;

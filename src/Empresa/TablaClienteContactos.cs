@@ -44,7 +44,7 @@ namespace Empresa
             DataGridView1.DataSource = null;
             DataGridView1.Enabled = true;
             ds = new System.Data.DataSet();
-            ds = logica.consulta("Contactos", "Documento, NombreComercial, Nombre, ct.Correo, ct.Celular", "Contactos ct inner join clientes cl on cl.idcliente = ct.idcliente", "Activo = 1", "", "");
+            ds = logica.consulta("Contactos", "Documento, NombreComercial, Nombre, ct.Correo, ct.Celular, cl.TipoDocumento, cl.cedula", "Contactos ct inner join clientes cl on cl.idcliente = ct.idcliente", "Activo = 1", "", "");
             dv = new System.Data.DataView(ds.Tables["Contactos"]);
             DataGridView1.DataSource = dv;
             foreach (DataGridViewColumn col in DataGridView1.Columns)

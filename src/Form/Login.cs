@@ -276,7 +276,7 @@ namespace Empresa
                 }
                 else
                 {
-                    string body = "<html><body>  <strong> Hola! " + objRecuperarContraseña.nombre + "</strong> <br> Ha solicitado que te recordemos tu contraseña. <br>Tu contraseña es: <strong>" + objRecuperarContraseña.contraseña + "</strong><br>  En Zalmebex estamos para servirte, gracias por preferirnos... ";
+                    string body = "<html><body>  <strong> Hola! " + objRecuperarContraseña.nombre + "</strong> <br> Ha solicitado que te recordemos tu contraseña. <br>Tu contraseña es: <strong>" + logica.desencriptarCadena(objRecuperarContraseña.contraseña) + "</strong><br>  En Zalmebex estamos para servirte, gracias por preferirnos... ";
                     string registroError = CorreosElectronicos.enviarcorreo(body, objRecuperarContraseña.correo, "Recuperación de contraseña");
                     if (Operators.CompareString(registroError, "", false) == 0)
                     {

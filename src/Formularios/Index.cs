@@ -23,10 +23,11 @@ namespace Empresa
 
         private void Index_Load(object sender, EventArgs e)
         {
-            // tablas en memoria (formulario oculto Tablas) que leen otras pantallas
+            // tablas en memoria (formulario oculto Tablas, lista de usuarios) que leen otras pantallas
             try
             {
                 My.MyProject.Forms.Tablas.cargargrillacorreos();
+                My.MyProject.Forms.TablaUsuarios.cargarGrilla();
             }
             catch (Exception ex)
             {

@@ -35,7 +35,7 @@ namespace Empresa
                     DataTable tabla = new DataTable();
                     foreach (DataGridViewColumn columna in ElGrid.Columns)
                     {
-                        tabla.Columns.Add(columna.HeaderText, typeof(string));
+                        tabla.Columns.Add(tabla.Columns.Contains(columna.HeaderText) ? columna.HeaderText + " " + columna.Index : columna.HeaderText, typeof(string));
                     }
                     foreach (DataGridViewRow fila in ElGrid.Rows)
                     {

@@ -10,6 +10,11 @@ namespace Empresa.My
         private static readonly MyApplicationInfo m_Application = new MyApplicationInfo();
         private static readonly MyForms m_Forms = new MyForms();
 
+        static MyProject()
+        {
+            ConfigSystem.Install();
+        }
+
         internal static Computer Computer => m_Computer;
         internal static MyApplicationInfo Application => m_Application;
         internal static MyForms Forms => m_Forms;
