@@ -163,6 +163,14 @@ namespace Empresa.Tests
         private const BindingFlags Metodo = BindingFlags.NonPublic | BindingFlags.Instance;
         private const BindingFlags Campo = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance;
 
+        // Los formularios por omisión que quedaron abiertos u ocultos (los modales se ocultan al cerrarse) se desechan,
+        // para que la prueba siguiente los cargue de nuevo
+        internal static void CerrarFormularios()
+        {
+            foreach (FieldInfo campo in typeof(My.MyProject.MyForms).GetFields(BindingFlags.NonPublic | BindingFlags.Instance))
+                if (campo.GetValue(My.MyProject.Forms) is Form f && !(f is Index) && !f.IsDisposed) f.Dispose();
+        }
+
         internal static int Fila(DataGridView grilla, string columna, string valor)
         {
             DataGridViewRow fila = grilla.Rows.Cast<DataGridViewRow>().FirstOrDefault(r => Convert.ToString(r.Cells[columna].Value) == valor);
@@ -222,7 +230,17 @@ namespace Empresa.Tests
                 if (!empezados.Add(f)) return false;
                 f.BeginInvoke((Action)(() =>
                 {
-                    bool suyo = accion(f);
+                    bool suyo;
+                    try
+                    {
+                        suyo = accion(f);
+                    }
+                    catch (Exception ex)
+                    {
+                        // la prueba sigue y falla en lo que compruebe después; el diálogo no queda abierto
+                        Console.Error.WriteLine(f.Name + ": " + ex);
+                        suyo = true;
+                    }
                     if (suyo && f.Visible) listos.Add(f);
                     else if (suyo) empezados.Remove(f);
                 }));
