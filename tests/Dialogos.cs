@@ -48,12 +48,8 @@ namespace Empresa.Tests
                     // Outside the tick, so that the dialogs this one opens are answered too.
                     form.BeginInvoke(new Action(() =>
                     {
-                        if (AlAbrir(form))
-                        {
-                            if (form.Visible) form.Close();
-                        }
-                        else
-                            atendidos.Remove(form);
+                        if (AlAbrir(form) && form.Visible) form.Close();
+                        atendidos.Remove(form);
                     }));
                 }
             }
