@@ -60,6 +60,13 @@ namespace Empresa
             btn.FlatStyle = FlatStyle.Popup;
             DataGridView1.Columns.Add(btn);
             btn.Width = 60;
+            var btn3 = new DataGridViewButtonColumn();
+            btn3.Text = "Ver";
+            btn3.HeaderText = "Consultas web";
+            btn3.UseColumnTextForButtonValue = true;
+            btn3.FlatStyle = FlatStyle.Popup;
+            DataGridView1.Columns.Add(btn3);
+            btn3.Width = 70;
             if (logica.FormAbierto(My.MyProject.Forms.PaginaWebLista))
             {
                 var btn2 = new DataGridViewButtonColumn();
@@ -122,6 +129,12 @@ namespace Empresa
             else if (Operators.CompareString(columna, "Pág. Web", false) == 0)
             {
                 CrearPaginaWeb(nombre, documento);
+            }
+            else if (Operators.CompareString(columna, "Consultas web", false) == 0)
+            {
+                // las citas agendadas por la web en esa base, para marcar asistencia
+                My.MyProject.Forms.rptConsultasWeb.txtNombreBase.Text = nombre;
+                My.MyProject.Forms.rptConsultasWeb.ShowDialog();
             }
         }
 
