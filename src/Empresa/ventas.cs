@@ -118,7 +118,7 @@ namespace Empresa
             try
             {
                 txtIDVenta.Text = venta.idVenta;
-                DtFechaVenta.Text = Conversions.ToString(venta.fecha);
+                DtFechaVenta.Value = venta.fecha;
                 cmbUsuarios.SelectedValue = venta.idUsuario;
                 //CLIENTE
                 LlenarCliente(venta.idCliente);

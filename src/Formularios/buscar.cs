@@ -216,7 +216,7 @@ namespace Empresa
                 }
                 else if (RbNFactura.Checked == true)
                 {
-                    if ((TxtN2.Text ?? "") == (""))
+                    if ((TxtDocumento.Text ?? "") == (""))
                     {
                         Interaction.MsgBox("Indique el número de la factura", MsgBoxStyle.OkOnly);
                         return false;
@@ -298,7 +298,7 @@ namespace Empresa
                 else if (RbNFactura.Checked == true)
                 {
                     Venta vent1 = new Venta();
-                    vent1 = persistencia.consultarnfactura(TxtN2.Text);
+                    vent1 = persistencia.consultarnfactura(TxtDocumento.Text);
                     if ((Information.IsNothing(vent1)))
                     {
                         return "No hay factura con el número indicado";
