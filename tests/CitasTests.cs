@@ -17,12 +17,6 @@ namespace Empresa.Tests
         private const string Tecnico = "T3U0001";
         private const string Credenciales = @"C:\documents\ZalmebexEmpresa\CredencialesGoogle.json";
 
-        private static void Sesion()
-        {
-            My.MyProject.Forms.Index.TxtIdusuario.Text = Db.Administrador;
-            My.MyProject.Forms.Index.actualizarUsuario();
-        }
-
         private static void CrearCliente()
         {
             Db.Ejecutar("INSERT INTO clientes (idcliente, cedula, tipodocumento, Nombres, apellidos, celular, correo, NombreComercial, Indicativo, Estado, TipoCliente) " +
@@ -58,13 +52,6 @@ namespace Empresa.Tests
         }
 
         // Un clic del usuario en la celda (columna por su encabezado) de la fila dada.
-        private static void Clic(DataGridView grilla, string columna, int fila)
-        {
-            int indice = grilla.Columns.Cast<DataGridViewColumn>().First(c => c.HeaderText == columna).Index;
-            typeof(DataGridView).GetMethod("OnCellClick", BindingFlags.NonPublic | BindingFlags.Instance)
-                .Invoke(grilla, new object[] { new DataGridViewCellEventArgs(indice, fila) });
-        }
-
         private static int Fila(DataGridView grilla, string columna, object valor)
         {
             return grilla.Rows.Cast<DataGridViewRow>().First(r => Convert.ToString(r.Cells[columna].Value) == valor.ToString()).Index;
@@ -128,7 +115,7 @@ namespace Empresa.Tests
         [Fact]
         public void AgendarCitaDeSeguimientoLaGuardaAunqueNoSalganCorreoNiMensaje()
         {
-            Sesion();
+            Pantalla.Ingresar();
             Borrar();
             CrearCliente();
             Db.Ejecutar("INSERT INTO plantillascorreos (Nombre, HTML) VALUES ('SEGUIMIENTO', @1)", Cliente, Correo);
@@ -143,7 +130,7 @@ namespace Empresa.Tests
                         else if (form is TablaClientes t)
                         {
                             t.BtnActualizar.PerformClick();
-                            Clic(t.DataGridView1, "Seleccionar", Fila(t.DataGridView1, "Documento", Cliente));
+                            Pantalla.Clic(t.DataGridView1, "Seleccionar", Fila(t.DataGridView1, "Documento", Cliente));
                         }
                         else return false;
                         return true;
@@ -183,7 +170,7 @@ namespace Empresa.Tests
         [Fact]
         public void AgendarPresentacionLaLlevaAGoogleCalendarConMeet()
         {
-            Sesion();
+            Pantalla.Ingresar();
             Borrar();
             CrearCliente();
             var f = My.MyProject.Forms.Consultas;
@@ -222,7 +209,7 @@ namespace Empresa.Tests
         [Fact]
         public void SinCredencialesDeGoogleLaPresentacionQuedaAgendadaYSeAvisa()
         {
-            Sesion();
+            Pantalla.Ingresar();
             Borrar();
             CrearCliente();
             Assert.False(File.Exists(Credenciales));
@@ -254,7 +241,7 @@ namespace Empresa.Tests
         [Fact]
         public void AgendarCitaExigeEstadoYHorarioValido()
         {
-            Sesion();
+            Pantalla.Ingresar();
             Borrar();
             CrearCliente();
             var f = My.MyProject.Forms.Consultas;
@@ -300,7 +287,7 @@ namespace Empresa.Tests
         [Fact]
         public void ListaDeCitasPendientesDeHoyYNotasDelCliente()
         {
-            Sesion();
+            Pantalla.Ingresar();
             Borrar();
             CrearCliente();
             long pendiente = Cita("PENDIENTE", DateTime.Today, "09:00");
@@ -326,8 +313,8 @@ namespace Empresa.Tests
                     Assert.Equal(new[] { pendiente.ToString() }, filas.Select(r => r.Cells["idconsultas"].Value.ToString()));
                     Assert.Equal("Administrador", filas[0].Cells["Asignado_A"].Value);
 
-                    Clic(f.DataGridView1, "Ver", filas[0].Index);
-                    Clic(f.DataGridView1, "Documento", filas[0].Index);
+                    Pantalla.Clic(f.DataGridView1, "Ver", filas[0].Index);
+                    Pantalla.Clic(f.DataGridView1, "Documento", filas[0].Index);
                 }
                 Assert.Equal(Cliente, notasDe);
                 Assert.Equal(Cliente, fichaDe);
@@ -344,7 +331,7 @@ namespace Empresa.Tests
         [Fact]
         public void ConfirmarCitaGuardaElEstadoYLaNota()
         {
-            Sesion();
+            Pantalla.Ingresar();
             Borrar();
             CrearCliente();
             long id = Cita("PENDIENTE", DateTime.Today, "09:00");
@@ -355,7 +342,7 @@ namespace Empresa.Tests
                 {
                     d.Textos.Enqueue("confirmó por teléfono");
                     f.Show();
-                    Clic(f.DataGridView1, "Estado", Fila(f.DataGridView1, "idconsultas", id));
+                    Pantalla.Clic(f.DataGridView1, "Estado", Fila(f.DataGridView1, "idconsultas", id));
                     Assert.Empty(Filas(f.DataGridView1, "Documento", Cliente));
                 }
                 Assert.Equal("CONFIRMADA", Db.Valor("SELECT Estado FROM consultas WHERE idconsultas = @0", id));
@@ -374,7 +361,7 @@ namespace Empresa.Tests
         [Fact]
         public void AnularCitaPideObservacionYDescartaAlCliente()
         {
-            Sesion();
+            Pantalla.Ingresar();
             Borrar();
             CrearCliente();
             long id = Cita("PENDIENTE", DateTime.Today, "09:00");
@@ -385,12 +372,12 @@ namespace Empresa.Tests
                 {
                     f.Show();
                     d.Textos.Enqueue("");
-                    Clic(f.DataGridView1, "Estado", Fila(f.DataGridView1, "idconsultas", id));
+                    Pantalla.Clic(f.DataGridView1, "Estado", Fila(f.DataGridView1, "idconsultas", id));
                     Assert.Equal("PENDIENTE", Db.Valor("SELECT Estado FROM consultas WHERE idconsultas = @0", id));
                     Assert.Equal("PROSPECTO", Db.Valor("SELECT TipoCliente FROM clientes WHERE idcliente = @0", Cliente));
 
                     d.Textos.Enqueue("no le interesa");
-                    Clic(f.DataGridView1, "Estado", Fila(f.DataGridView1, "idconsultas", id));
+                    Pantalla.Clic(f.DataGridView1, "Estado", Fila(f.DataGridView1, "idconsultas", id));
                 }
                 Assert.Equal("ANULADA", Db.Valor("SELECT Estado FROM consultas WHERE idconsultas = @0", id));
                 Assert.Equal("DESCARTADO", Db.Valor("SELECT TipoCliente FROM clientes WHERE idcliente = @0", Cliente));
@@ -442,7 +429,7 @@ namespace Empresa.Tests
                 })
                 {
                     f.Show();
-                    Clic(f.DataGridView1, "Estado", Fila(f.DataGridView1, "idconsultas", id));
+                    Pantalla.Clic(f.DataGridView1, "Estado", Fila(f.DataGridView1, "idconsultas", id));
                 }
                 Assert.Equal("REAGENDADA", Db.Valor("SELECT Estado FROM consultas WHERE idconsultas = @0", id));
                 Assert.Equal(1L, Db.Valor("SELECT count(*) FROM consultas WHERE IdCliente = @0 AND idconsultas <> @1 AND Fecha = @2 AND HoraIni = '10:00:00' " +
@@ -461,7 +448,7 @@ namespace Empresa.Tests
         [Fact]
         public void AgendaDeSolucionDeDudasMuestraLaCitaYCambiaSuEstado()
         {
-            Sesion();
+            Pantalla.Ingresar();
             Borrar();
             CrearCliente();
             long id = CitaDudas("PENDIENTE", "t3 inventarios");
@@ -471,7 +458,7 @@ namespace Empresa.Tests
                 using (new Dialogos())
                 {
                     f.Show();
-                    Clic(f.DataGridView1, "Ver", Fila(f.DataGridView1, "idagendasoluciondudas", id));
+                    Pantalla.Clic(f.DataGridView1, "Ver", Fila(f.DataGridView1, "idagendasoluciondudas", id));
                     Assert.True(f.Panel2.Visible);
                     Assert.Equal(Cliente, f.txtNit.Text);
                     Assert.Equal("t3 inventarios", f.txtTema.Text);
@@ -492,7 +479,7 @@ namespace Empresa.Tests
         [Fact]
         public void CrearLinkDeMeetConElTecnicoAsignado()
         {
-            Sesion();
+            Pantalla.Ingresar();
             Borrar();
             CrearCliente();
             Db.Ejecutar("INSERT INTO usuarios (cedula, nombre, contrasena, tipo_documento, correo, celular, extension, tipo_usuario, color, Inactivar) " +
@@ -509,13 +496,13 @@ namespace Empresa.Tests
                         {
                             if (!(form is TablaUsuarios t)) return false;
                             t.BtnActualizar.PerformClick();
-                            Clic(t.DataGridView1, "Seleccionar", Fila(t.DataGridView1, "Documento", Tecnico));
+                            Pantalla.Clic(t.DataGridView1, "Seleccionar", Fila(t.DataGridView1, "Documento", Tecnico));
                             return true;
                         }
                     })
                     {
                         f.Show();
-                        Clic(f.DataGridView1, "Ver", Fila(f.DataGridView1, "idagendasoluciondudas", id));
+                        Pantalla.Clic(f.DataGridView1, "Ver", Fila(f.DataGridView1, "idagendasoluciondudas", id));
                         f.BtnLink.PerformClick();
                         f.btnAsignarTecnico.PerformClick();
                         f.BtnLink.PerformClick();
@@ -540,7 +527,7 @@ namespace Empresa.Tests
         [Fact]
         public void EliminarCitaDeDudasSoloSiNoEstaRealizada()
         {
-            Sesion();
+            Pantalla.Ingresar();
             Borrar();
             CrearCliente();
             long realizada = CitaDudas("REALIZADA", "t3 inventarios");
@@ -551,9 +538,9 @@ namespace Empresa.Tests
                 using (var d = new Dialogos())
                 {
                     f.Show();
-                    Clic(f.DataGridView1, "Ver", Fila(f.DataGridView1, "idagendasoluciondudas", realizada));
+                    Pantalla.Clic(f.DataGridView1, "Ver", Fila(f.DataGridView1, "idagendasoluciondudas", realizada));
                     f.BtnEliminar.PerformClick();
-                    Clic(f.DataGridView1, "Ver", Fila(f.DataGridView1, "idagendasoluciondudas", pendiente));
+                    Pantalla.Clic(f.DataGridView1, "Ver", Fila(f.DataGridView1, "idagendasoluciondudas", pendiente));
                     f.BtnEliminar.PerformClick();
                     Assert.Equal(new[] { "No es posible eliminar la cita, ya la cita está no asistida o realizada", "Está seguro de eliminar la cita", "cita eliminada" }, d.Mensajes);
                 }
@@ -571,7 +558,7 @@ namespace Empresa.Tests
         [Fact]
         public void AgendarSolucionDeDudasParaElClienteElegido()
         {
-            Sesion();
+            Pantalla.Ingresar();
             Borrar();
             CrearCliente();
             DateTime dia = DateTime.Today.AddDays(3);
@@ -584,7 +571,7 @@ namespace Empresa.Tests
                     {
                         if (!(form is TablaClientes t)) return false;
                         t.BtnActualizar.PerformClick();
-                        Clic(t.DataGridView1, "Seleccionar", Fila(t.DataGridView1, "Documento", Cliente));
+                        Pantalla.Clic(t.DataGridView1, "Seleccionar", Fila(t.DataGridView1, "Documento", Cliente));
                         return true;
                     }
                 })
@@ -615,7 +602,7 @@ namespace Empresa.Tests
         [Fact]
         public void AgendaDeCapacitacionesPoneLaCitaEnSuDiaYHora()
         {
-            Sesion();
+            Pantalla.Ingresar();
             Borrar();
             CrearCliente();
             long id = CitaDudas("CONFIRMADA", "t3 inventarios");
@@ -639,7 +626,7 @@ namespace Empresa.Tests
         [Fact]
         public void ConsultasWebSinFacturarSeMarcanAsistidas()
         {
-            Sesion();
+            Pantalla.Ingresar();
             Borrar();
             Db.Ejecutar("INSERT INTO optica_demo.clientes (idcliente, cedula, nombre1, nombre2, apellido1, apellido2, celular) VALUES (@0, @0, 'Ana', 'T3', 'Paciente', 'Web', '3009876543')", Cliente);
             long id = Convert.ToInt64(Db.Valor("INSERT INTO consultasagendadas (Idcliente, idOptometra, NombreBase, idSede, fechaconsulta, fechaagendamiento, Cumplida, Facturada) " +
@@ -655,9 +642,9 @@ namespace Empresa.Tests
                 Assert.Equal("Ana T3 Paciente Web", filas[0].Cells["Nombre"].Value);
                 Assert.Equal("3009876543", filas[0].Cells["Celular"].Value);
 
-                Clic(f.DataGridView1, "Asistio", filas[0].Index);
+                Pantalla.Clic(f.DataGridView1, "Asistio", filas[0].Index);
                 Assert.Equal(1, Convert.ToInt32(Db.Valor("SELECT Cumplida FROM consultasagendadas WHERE Autonum = @0", id)));
-                Clic(f.DataGridView1, "Asistio", Fila(f.DataGridView1, "Autonum", id));
+                Pantalla.Clic(f.DataGridView1, "Asistio", Fila(f.DataGridView1, "Autonum", id));
                 Assert.Equal(0, Convert.ToInt32(Db.Valor("SELECT Cumplida FROM consultasagendadas WHERE Autonum = @0", id)));
             }
             finally

@@ -17,12 +17,6 @@ namespace Empresa.Tests
         private const string Usuario = "T1U0003";
         private const string SinPermisos = "T1 Sin permisos clientes";
 
-        private static void Sesion(string cedula = Db.Administrador)
-        {
-            My.MyProject.Forms.Index.TxtIdusuario.Text = cedula;
-            My.MyProject.Forms.Index.actualizarUsuario();
-        }
-
         private static void Borrar()
         {
             foreach (string sql in new[]
@@ -58,7 +52,7 @@ namespace Empresa.Tests
         [Fact]
         public void TablaClientesFiltraYCargaElElegidoEnLaFicha()
         {
-            Sesion();
+            Pantalla.Ingresar();
             Borrar();
             CrearClientes();
             var t = My.MyProject.Forms.TablaClientes;
@@ -89,7 +83,7 @@ namespace Empresa.Tests
         [Fact]
         public void ElClienteElegidoParaUnaCitaLlegaALaCita()
         {
-            Sesion();
+            Pantalla.Ingresar();
             Borrar();
             CrearClientes();
             Db.Ejecutar("UPDATE clientes SET Estado = 'SEGUIMIENTO' WHERE idcliente = @0", Nit);
@@ -209,7 +203,7 @@ namespace Empresa.Tests
         [Fact]
         public void LaFichaCreaEditaYAgregaContactosAlCliente()
         {
-            Sesion();
+            Pantalla.Ingresar();
             Borrar();
             var f = My.MyProject.Forms.Clientes;
             try
@@ -255,7 +249,7 @@ namespace Empresa.Tests
             CrearClientes();
             Db.Ejecutar("INSERT INTO tipousuario (TipoUsuario, PermisosGenerales, dias) VALUES (@0, @1, 0)", SinPermisos, "1" + new string('0', 100));
             Db.Ejecutar("INSERT INTO usuarios (cedula, nombre, tipo_documento, tipo_usuario) SELECT @0, 'T1 Sin permisos', 'CC', CodTipoUsuario FROM tipousuario WHERE TipoUsuario = @1", Usuario, SinPermisos);
-            Sesion(Usuario);
+            Pantalla.Ingresar(Usuario);
             var f = My.MyProject.Forms.Clientes;
             try
             {
@@ -277,7 +271,7 @@ namespace Empresa.Tests
             finally
             {
                 f.Close();
-                Sesion();
+                Pantalla.Ingresar();
                 Borrar();
             }
         }
@@ -286,7 +280,7 @@ namespace Empresa.Tests
         [Fact]
         public void NotasMuestraAgregaYEliminaLasNotasDelCliente()
         {
-            Sesion();
+            Pantalla.Ingresar();
             Borrar();
             CrearClientes();
             Db.Ejecutar("INSERT INTO notas (Fecha, idcliente, Nota, idusuario) VALUES (now() - INTERVAL 1 DAY, @0, 't1 primera nota', 'otro')", Cedula);
@@ -321,7 +315,7 @@ namespace Empresa.Tests
         [Fact]
         public void DesdeLasNotasSeAbrenCorreoCotizacionYCitaDelCliente()
         {
-            Sesion();
+            Pantalla.Ingresar();
             Borrar();
             CrearClientes();
             var f = My.MyProject.Forms.Notas;
@@ -364,7 +358,7 @@ namespace Empresa.Tests
         [Fact]
         public void ElTipoDeClienteElegidoQuedaConSuNota()
         {
-            Sesion();
+            Pantalla.Ingresar();
             Borrar();
             CrearClientes();
             var f = new TablaTipoCliente();
@@ -389,7 +383,7 @@ namespace Empresa.Tests
         [Fact]
         public void ElEstadoComercialElegidoQuedaConSuNota()
         {
-            Sesion();
+            Pantalla.Ingresar();
             Borrar();
             CrearClientes();
             var f = new EstadosCliente();
@@ -414,7 +408,7 @@ namespace Empresa.Tests
         [Fact]
         public void TipoYEstadoElegidosDuranteUnaCitaSoloVanALaCita()
         {
-            Sesion();
+            Pantalla.Ingresar();
             Borrar();
             CrearClientes();
             var cita = My.MyProject.Forms.Consultas;
@@ -449,7 +443,7 @@ namespace Empresa.Tests
         [Fact]
         public void ElHistorialMuestraNotasYCitasDelClienteElegido()
         {
-            Sesion();
+            Pantalla.Ingresar();
             Borrar();
             CrearClientes();
             Db.Ejecutar("INSERT INTO notas (Fecha, idcliente, Nota, idusuario) VALUES (now(), @0, 't1 nota del historial', 'T1')", Nit);
@@ -489,7 +483,7 @@ namespace Empresa.Tests
         [Fact]
         public void SeguimientoComercialFiltraYCambiaTipoYEstado()
         {
-            Sesion();
+            Pantalla.Ingresar();
             Borrar();
             CrearClientes();
             var f = My.MyProject.Forms.SeguimientoComercial;

@@ -23,24 +23,17 @@ namespace Empresa.Tests
             Borrar();
             Db.Ejecutar("INSERT INTO clientes (idcliente, cedula, tipodocumento, Nombres, apellidos, correo, NombreComercial, Estado) VALUES (@0, @0, 'CC', 'T4 Cliente', 'Cotiza', 't4c@prueba.test', 'T4 Optica Cotiza', 'PROSPECTO')", Cliente);
             Db.Ejecutar("INSERT INTO productos (codigo, nombre, DescripcionLente, precioVenta, IVAVenta, ValorIVAVenta) VALUES (@0, 'T4 Licencia cotizada', 'Licencia anual', 100000, 19, 19000)", Licencia);
-            Sesion();
+            Pantalla.Ingresar();
         }
 
         public void Dispose()
         {
             d.Dispose();
             Pantalla.CerrarFormularios();
-            Sesion();
+            Pantalla.Ingresar();
             Borrar();
             if (fallos.Count > 0)
                 throw new Exception("Falló la atención de un diálogo", fallos[0]);
-        }
-
-        private static void Sesion()
-        {
-            var index = My.MyProject.Forms.Index;
-            index.TxtIdusuario.Text = Db.Administrador;
-            index.actualizarUsuario();
         }
 
         private static void Borrar()
@@ -53,16 +46,11 @@ namespace Empresa.Tests
             Db.Ejecutar("DELETE FROM tipousuario WHERE TipoUsuario=@0", Cotizador);
         }
 
-        private static void Invocar(object objeto, string metodo, params object[] args)
-        {
-            objeto.GetType().GetMethod(metodo, BindingFlags.NonPublic | BindingFlags.Instance, null, args.Select(a => a.GetType()).ToArray(), null).Invoke(objeto, args);
-        }
-
         // El usuario escribe en un campo y pasa al siguiente
         private static void Escribir(Control campo, string texto)
         {
             campo.Text = texto;
-            Invocar(campo, "OnLeave", EventArgs.Empty);
+            Pantalla.Invocar(campo, "OnLeave", EventArgs.Empty);
         }
 
 

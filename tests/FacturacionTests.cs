@@ -74,11 +74,6 @@ namespace Empresa.Tests
             Db.Ejecutar("INSERT INTO resolucion (Resolucion, FechaDesde, FechaHasta, Prefijo, PrefijoDesde, PrefijoHasta, ClaveTecnica, SedeActiva) VALUES (@0, " + desde + ", " + vence + ", @1, 1, @2, 'XXX', @3)", numero, prefijo, hasta, sede);
         }
 
-        private static void Invocar(object objeto, string metodo, params object[] args)
-        {
-            objeto.GetType().GetMethod(metodo, BindingFlags.NonPublic | BindingFlags.Instance, null, args.Select(a => a.GetType()).ToArray(), null).Invoke(objeto, args);
-        }
-
 
 
         // Lo que el usuario hace en un diálogo de tipo T (Dialogos lo atiende fuera de su temporizador y lo cierra

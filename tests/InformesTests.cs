@@ -22,12 +22,6 @@ namespace Empresa.Tests
         private const string Producto2 = "T6P2";
         private const string Tipo = "T6Informes";
 
-        private static void Sesion()
-        {
-            My.MyProject.Forms.Index.TxtIdusuario.Text = Db.Administrador;
-            My.MyProject.Forms.Index.actualizarUsuario();
-        }
-
         private static void Borrar()
         {
             foreach (string sql in new[]
@@ -64,18 +58,6 @@ namespace Empresa.Tests
         }
 
         // Un clic del usuario en la celda (columna por su encabezado) de la fila dada.
-        private static void Clic(DataGridView grilla, string columna, int fila)
-        {
-            int indice = grilla.Columns.Cast<DataGridViewColumn>().First(c => c.HeaderText == columna).Index;
-            typeof(DataGridView).GetMethod("OnCellClick", BindingFlags.NonPublic | BindingFlags.Instance)
-                .Invoke(grilla, new object[] { new DataGridViewCellEventArgs(indice, fila) });
-        }
-
-        private static void Clic(CheckBox casilla)
-        {
-            typeof(CheckBox).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(casilla, new object[] { EventArgs.Empty });
-        }
-
         private static List<DataGridViewRow> Filas(DataGridView grilla, string columna, string valor)
         {
             return grilla.Rows.Cast<DataGridViewRow>().Where(r => Convert.ToString(r.Cells[columna].Value) == valor).ToList();
@@ -105,7 +87,7 @@ namespace Empresa.Tests
         [Fact]
         public void IndiceDeInformesHabilitaSoloLosInformesDelTipoDeUsuario()
         {
-            Sesion();
+            Pantalla.Ingresar();
             Borrar();
             char[] permisos = new string('0', 101).ToCharArray();
             permisos[72] = '1'; // MovDinero
@@ -126,7 +108,7 @@ namespace Empresa.Tests
             finally
             {
                 f.Close();
-                Sesion();
+                Pantalla.Ingresar();
                 Borrar();
             }
         }
@@ -135,7 +117,7 @@ namespace Empresa.Tests
         [Fact]
         public void MovimientosDeDineroDelRangoConSusTotales()
         {
-            Sesion();
+            Pantalla.Ingresar();
             Borrar();
             Db.Ejecutar("INSERT INTO contabilidad (fecha, tipo, concepto, tipoMovimiento, idusuario, idsede, valor, total, tipoPago) VALUES " +
                         "('2001-06-15 10:00', 'Abono', 'T6 abono', 'Entrada', @0, '1', 50000, 50000, 'Efectivo'), " +
@@ -175,7 +157,7 @@ namespace Empresa.Tests
         [Fact]
         public void MovimientosDeInventarioDelRangoYFechasAlReves()
         {
-            Sesion();
+            Pantalla.Ingresar();
             Borrar();
             Db.Ejecutar("INSERT INTO productos (codigo, nombre, Categoria, ControlaCantidad) VALUES (@0, 'Lente T6', 'GENERAL', 1)", Producto1);
             Db.Ejecutar("INSERT INTO inventario (fecha, codigoproducto, Cantidad, Concepto, Observacion, idusuario, idsede) VALUES " +
@@ -220,7 +202,7 @@ namespace Empresa.Tests
         [Fact]
         public void ProductosVendidosPorLineaTotalizadosEImpresos()
         {
-            Sesion();
+            Pantalla.Ingresar();
             Borrar();
             CrearClientes();
             CrearVenta("T6V1", Cliente1, 30000);
@@ -243,7 +225,7 @@ namespace Empresa.Tests
                         r.Filtro3.Text = "Optica T6";
                         productos = r.NProductos.Text;
                         clientes = r.NClientes.Text;
-                        Clic(r.ChkTotalizar);
+                        Pantalla.Clic(r.ChkTotalizar);
                         totalizado = r.DataGridView2.Rows.Cast<DataGridViewRow>().Select(x => new[] { x.Cells["identificador"].Value, x.Cells["cantidad"].Value, x.Cells["ValorVenta"].Value }).ToList();
                         r.ImprimirToolStripMenuItem.PerformClick();
                     }, En<VisorFacturas>(v => informe = v.CrystalReportViewer1.ReportSource))
@@ -272,7 +254,7 @@ namespace Empresa.Tests
         [Fact]
         public void CotizacionesDelMesCuentanClientesYCambianElEstado()
         {
-            Sesion();
+            Pantalla.Ingresar();
             Borrar();
             CrearClientes();
             Db.Ejecutar("INSERT INTO cotizacion (idUsuario, Idsede, idcliente, fecha, valor, Total, observacion) VALUES " +
@@ -289,7 +271,7 @@ namespace Empresa.Tests
                 f.Filtro1.Text = Cliente2;
                 string estado = "";
                 using (new Dialogos { AlAbrir = En<EstadosCliente>(e => { estado = e.Button2.Text; e.Button2.PerformClick(); }) })
-                    Clic(f.DataGridView1, "Estado", 0);
+                    Pantalla.Clic(f.DataGridView1, "Estado", 0);
 
                 Assert.Equal(estado, Db.Valor("SELECT Estado FROM clientes WHERE idcliente = @0", Cliente2));
                 Assert.Equal("", Db.Valor("SELECT Estado FROM clientes WHERE idcliente = @0", Cliente1));
@@ -327,7 +309,7 @@ namespace Empresa.Tests
         [Fact]
         public void ComisionesPorVentaNombranAlClienteDeCadaVentaYTotalizanPorVendedor()
         {
-            Sesion();
+            Pantalla.Ingresar();
             Borrar();
             object[] antes = GuardarComisiones();
             CrearClientes();
@@ -369,7 +351,7 @@ namespace Empresa.Tests
         [Fact]
         public void ComisionesPorProductoSoloDeLosQueGeneranComision()
         {
-            Sesion();
+            Pantalla.Ingresar();
             Borrar();
             object[] antes = GuardarComisiones();
             CrearClientes();
@@ -407,7 +389,7 @@ namespace Empresa.Tests
         [Fact]
         public void ComisionesPorRecaudoDeLosPagosDeCadaVenta()
         {
-            Sesion();
+            Pantalla.Ingresar();
             Borrar();
             object[] antes = GuardarComisiones();
             CrearClientes();
@@ -442,7 +424,7 @@ namespace Empresa.Tests
         [Fact]
         public void ExistenciasSonEntradasMenosSalidasDeLaSede()
         {
-            Sesion();
+            Pantalla.Ingresar();
             Borrar();
             Db.Ejecutar("INSERT INTO productos (codigo, nombre, Categoria, ControlaCantidad) VALUES (@0, 'Lente T6', 'GENERAL', 1), (@1, 'Servicio T6', 'GENERAL', 0)", Producto1, Producto2);
             Db.Ejecutar("INSERT INTO inventario (fecha, codigoproducto, Cantidad, Concepto, idsede) VALUES " +
@@ -478,7 +460,7 @@ namespace Empresa.Tests
         [Fact]
         public void FacturasDelMesSumanSinLasAnuladas()
         {
-            Sesion();
+            Pantalla.Ingresar();
             Borrar();
             CrearClientes();
             CrearVenta("T6V1", Cliente1, 100000, "T6F1");
@@ -516,7 +498,7 @@ namespace Empresa.Tests
         [Fact]
         public void InformeDeClientesSeFiltraPorLoQueSeEscribe()
         {
-            Sesion();
+            Pantalla.Ingresar();
             Borrar();
             CrearClientes();
             var f = new IndexInformes();
@@ -551,7 +533,7 @@ namespace Empresa.Tests
         [Fact]
         public void ClientesPotencialesSonLosProspectos()
         {
-            Sesion();
+            Pantalla.Ingresar();
             Borrar();
             CrearClientes();
             var f = new IndexInformes();
@@ -607,7 +589,7 @@ namespace Empresa.Tests
         [Fact]
         public void VisorAnulaLaOrdenMostradaConDevolucionYNoMuestraUnaAnulada()
         {
-            Sesion();
+            Pantalla.Ingresar();
             Borrar();
             CrearClientes();
             CrearVenta("T6V1", Cliente1, 100000);
@@ -647,7 +629,7 @@ namespace Empresa.Tests
         [Fact]
         public void InformesPersonalizadosSeCreanSeAbrenDelCatalogoYLasPreguntasSeEditan()
         {
-            Sesion();
+            Pantalla.Ingresar();
             Borrar();
             Db.Ejecutar("INSERT INTO informespersonalizados (nombre, Codigo) VALUES ('T6 existente', 'select 1')");
             Db.Ejecutar("INSERT INTO preguntasfrecuentes (idClientePregunta, pregunta, respuesta) VALUES (@0, 'T6 ¿pregunta?', 'vieja')", Cliente1);
@@ -686,14 +668,14 @@ namespace Empresa.Tests
                         c.BtnGuardar.PerformClick();
                     })
                 })
-                    Clic(f.DataGridView1, "Ver", Filas(f.DataGridView1, "nombre", "T6 existente")[0].Index);
+                    Pantalla.Clic(f.DataGridView1, "Ver", Filas(f.DataGridView1, "nombre", "T6 existente")[0].Index);
                 Assert.Equal("T6 existente", nombreCargado);
                 Assert.Equal("select 1", codigoCargado);
                 Assert.Equal("select 1", Db.Valor("SELECT Codigo FROM informespersonalizados WHERE nombre = 'T6 renombrado'"));
                 Assert.Null(Db.Valor("SELECT Codigo FROM informespersonalizados WHERE nombre = 'T6 existente'"));
 
                 using (new Dialogos { AlAbrir = En<InformesZalmebexPreguntas>(p => { p.TxtRespuesta.Text = "nueva"; p.BtnGuardar.PerformClick(); }) })
-                    Clic(f.DataGridView2, "Ver", Filas(f.DataGridView2, "pregunta", "T6 ¿pregunta?")[0].Index);
+                    Pantalla.Clic(f.DataGridView2, "Ver", Filas(f.DataGridView2, "pregunta", "T6 ¿pregunta?")[0].Index);
                 Assert.Equal("nueva", Db.Valor("SELECT respuesta FROM preguntasfrecuentes WHERE pregunta = 'T6 ¿pregunta?'"));
             }
             finally
@@ -709,7 +691,7 @@ namespace Empresa.Tests
         [Fact]
         public void ExportarGrillaAExcelGuardaSusFilasEnElArchivoElegido()
         {
-            Sesion();
+            Pantalla.Ingresar();
             Borrar();
             CrearClientes();
             string archivo = Path.Combine(Path.GetTempPath(), "t6-clientes.xlsx");

@@ -184,6 +184,25 @@ namespace Empresa.Tests
             typeof(DataGridView).GetMethod("OnCellClick", Metodo).Invoke(grilla, new object[] { new DataGridViewCellEventArgs(indice, fila) });
         }
 
+        // Lo que Login hace tras una clave buena: el usuario en Index, que carga su tipo y sus permisos.
+        internal static void Ingresar(string cedula = Db.Administrador)
+        {
+            My.MyProject.Forms.Index.TxtIdusuario.Text = cedula;
+            My.MyProject.Forms.Index.actualizarUsuario();
+        }
+
+        // La sesión que Login guarda en el archivo de configuración.
+        internal static void GuardarSesion(string cedula)
+        {
+            using (var login = new Login())
+                Invocar(login, "cargarSesion", cedula);
+        }
+
+        internal static void Invocar(object objeto, string metodo, params object[] args)
+        {
+            objeto.GetType().GetMethod(metodo, Metodo, null, args.Select(a => a.GetType()).ToArray(), null).Invoke(objeto, args);
+        }
+
         internal static void Clic(Control control)
         {
             typeof(Control).GetMethod("OnClick", Metodo).Invoke(control, new object[] { EventArgs.Empty });

@@ -24,7 +24,7 @@ namespace Empresa.Tests
 
         public SoporteTests()
         {
-            Sesion(Db.Administrador);
+            Pantalla.GuardarSesion(Db.Administrador);
             My.MyProject.Forms.Index.TxtIdusuario.Text = Db.Administrador;
             My.MyProject.Forms.Index.actualizarUsuario();
             Db.Ejecutar("INSERT IGNORE INTO usuarios (cedula, nombre, tipo_usuario, Inactivar) VALUES (@0, @1, '3', 0)", CedulaTecnico, Tecnico);
@@ -48,17 +48,11 @@ namespace Empresa.Tests
             Db.Ejecutar("DELETE FROM horariosoporte WHERE idUsuario = @0", CedulaTecnico);
             Db.Ejecutar("DELETE FROM plantillamsg WHERE Nombre LIKE 't2 %'");
             Db.Ejecutar("DELETE FROM usuarios WHERE cedula = @0", CedulaTecnico);
-            Sesion(sesionAntes);
+            Pantalla.GuardarSesion(sesionAntes);
             if (archivoPropio) File.Delete(TipoWhatsapp);
         }
 
         // La sesión en el archivo de configuración, como la deja Login al ingresar (Soporte y el seguimiento la leen).
-        private static void Sesion(string cedula)
-        {
-            using (var login = new Login())
-                typeof(Login).GetMethod("cargarSesion", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(login, new object[] { cedula });
-        }
-
         // La sesión que el programa lee. Bajo Mono, ConfigurationManager.RefreshSection no vuelve a leer appSettings: el
         // programa sigue con la sesión que el archivo tenía al leerlo por primera vez.
         private static string SesionDelPrograma => System.Configuration.ConfigurationManager.AppSettings["sesion"];

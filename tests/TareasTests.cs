@@ -13,12 +13,6 @@ namespace Empresa.Tests
     {
         private const string Tecnico = "T3U0002";
 
-        private static void Sesion(string usuario = Db.Administrador)
-        {
-            My.MyProject.Forms.Index.TxtIdusuario.Text = usuario;
-            My.MyProject.Forms.Index.actualizarUsuario();
-        }
-
         private static void Borrar()
         {
             Db.Ejecutar("DELETE s FROM seguimientotareas s JOIN tareas t ON t.idTareas = s.idtarea WHERE t.nombre LIKE 'T3 %'");
@@ -42,13 +36,6 @@ namespace Empresa.Tests
         }
 
         // Un clic del usuario en la celda (columna por su encabezado) de la fila dada.
-        private static void Clic(DataGridView grilla, string columna, int fila)
-        {
-            int indice = grilla.Columns.Cast<DataGridViewColumn>().First(c => c.HeaderText == columna).Index;
-            typeof(DataGridView).GetMethod("OnCellClick", BindingFlags.NonPublic | BindingFlags.Instance)
-                .Invoke(grilla, new object[] { new DataGridViewCellEventArgs(indice, fila) });
-        }
-
         private static int Fila(DataGridView grilla, string columna, object valor)
         {
             return grilla.Rows.Cast<DataGridViewRow>().First(r => Convert.ToString(r.Cells[columna].Value) == valor.ToString()).Index;
@@ -63,7 +50,7 @@ namespace Empresa.Tests
         private static void Elegir(TablaUsuarios lista, string cedula)
         {
             lista.BtnActualizar.PerformClick();
-            Clic(lista.DataGridView1, "Seleccionar", Fila(lista.DataGridView1, "Documento", cedula));
+            Pantalla.Clic(lista.DataGridView1, "Seleccionar", Fila(lista.DataGridView1, "Documento", cedula));
         }
 
         // Las ventanas que el programa abrió como diálogo quedan ocultas y colgadas de su dueña: se cierran del todo.
@@ -104,7 +91,7 @@ namespace Empresa.Tests
         [Fact]
         public void ListaDeTareasPendientesYRealizadasDelAsignado()
         {
-            Sesion();
+            Pantalla.Ingresar();
             Borrar();
             CrearTecnico();
             long pendiente = NuevaTarea("T3 pendiente", Db.Administrador, "Administrador");
@@ -130,7 +117,7 @@ namespace Empresa.Tests
         [Fact]
         public void CrearTareaAsignadaAlUsuarioElegido()
         {
-            Sesion();
+            Pantalla.Ingresar();
             Borrar();
             CrearTecnico();
             var f = My.MyProject.Forms.Tarea;
@@ -165,7 +152,7 @@ namespace Empresa.Tests
         [Fact]
         public void SeguimientoYFinDeLaTareaPropia()
         {
-            Sesion();
+            Pantalla.Ingresar();
             Borrar();
             long id = NuevaTarea("T3 propia", Db.Administrador, "Administrador");
             var f = Lista();
@@ -184,7 +171,7 @@ namespace Empresa.Tests
                     } : (Action)null)
                 })
                 {
-                    Clic(f.DataGridView1, "Seguimiento", Fila(f.DataGridView1, "Id", id));
+                    Pantalla.Clic(f.DataGridView1, "Seguimiento", Fila(f.DataGridView1, "Id", id));
                     Assert.Equal(new[] { "Esta seguro que desa marcar la tarea como terminada", "tarea finalizada" }, d.Mensajes);
                 }
                 Assert.Equal(1, seguimientos);
@@ -206,7 +193,7 @@ namespace Empresa.Tests
         [Fact]
         public void TareaAjenaOTerminadaSoloSeConsulta()
         {
-            Sesion();
+            Pantalla.Ingresar();
             Borrar();
             CrearTecnico();
             long ajena = NuevaTarea("T3 ajena", Tecnico, "Tecnico T3");
@@ -227,9 +214,9 @@ namespace Empresa.Tests
                 {
                     f.Filtro2.Text = "";
                     f.Filtro1.Text = "T3 ";
-                    Clic(f.DataGridView1, "Seguimiento", Fila(f.DataGridView1, "Id", ajena));
+                    Pantalla.Clic(f.DataGridView1, "Seguimiento", Fila(f.DataGridView1, "Id", ajena));
                     typeof(CheckBox).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f.ChktareasRealidas, new object[] { EventArgs.Empty });
-                    Clic(f.DataGridView1, "Seguimiento", Fila(f.DataGridView1, "Id", hecha));
+                    Pantalla.Clic(f.DataGridView1, "Seguimiento", Fila(f.DataGridView1, "Id", hecha));
                 }
                 Assert.Equal(new[] { ajena + ":False:False:False", hecha + ":False:False:True" }, vistas);
             }
@@ -245,7 +232,7 @@ namespace Empresa.Tests
         [Fact]
         public void PasarTareaPideMotivoYLaReasigna()
         {
-            Sesion();
+            Pantalla.Ingresar();
             Borrar();
             CrearTecnico();
             long id = NuevaTarea("T3 para pasar", Db.Administrador, "Administrador");
@@ -275,7 +262,7 @@ namespace Empresa.Tests
                 {
                     d.Textos.Enqueue("");
                     d.Textos.Enqueue("sale a vacaciones");
-                    Clic(f.DataGridView1, "Seguimiento", Fila(f.DataGridView1, "Id", id));
+                    Pantalla.Clic(f.DataGridView1, "Seguimiento", Fila(f.DataGridView1, "Id", id));
                     Assert.Equal(new[] { "Debe Indicar el motivo por el cual va a pasar la tarea" }, d.Mensajes);
                 }
                 Assert.Equal(Tecnico, Db.Valor("SELECT idUsuario FROM tareas WHERE idTareas = @0", id));
@@ -295,7 +282,7 @@ namespace Empresa.Tests
         [Fact]
         public void GuardarActaConAsistenteYTarea()
         {
-            Sesion();
+            Pantalla.Ingresar();
             Borrar();
             CrearTecnico();
             var f = My.MyProject.Forms.Acta;
@@ -377,17 +364,17 @@ namespace Empresa.Tests
                     {
                         b.Filtro2.Text = "T3 acta de junta";
                         encontradas.Add(Valores(b.DataGridView1, "N°"));
-                        Clic(b.DataGridView1, "Seleccionar", 0);
+                        Pantalla.Clic(b.DataGridView1, "Seleccionar", 0);
                     } : (Action)null)
                 })
                 {
-                    Sesion(Tecnico);
+                    Pantalla.Ingresar(Tecnico);
                     f.Show();
                     f.btnBuscar.PerformClick();
                     Assert.Equal(new[] { "No tiene permiso para ver el acta" }, d.Mensajes);
                     Assert.Equal("", f.TxtNombre.Text);
 
-                    Sesion();
+                    Pantalla.Ingresar();
                     f.btnBuscar.PerformClick();
                 }
                 Assert.All(encontradas, n => Assert.Equal(new[] { acta.ToString() }, n));
@@ -399,7 +386,7 @@ namespace Empresa.Tests
             }
             finally
             {
-                Sesion();
+                Pantalla.Ingresar();
                 f.Close();
                 Cerrar(My.MyProject.Forms.BuscarTabla);
                 Borrar();

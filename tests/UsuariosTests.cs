@@ -17,12 +17,6 @@ namespace Empresa.Tests
         private const string Tipo = "T6Permisos";
         private const string Orden = "960001";
 
-        private static void Sesion()
-        {
-            My.MyProject.Forms.Index.TxtIdusuario.Text = Db.Administrador;
-            My.MyProject.Forms.Index.actualizarUsuario();
-        }
-
         private static void Borrar()
         {
             foreach (string sql in new[]
@@ -34,13 +28,6 @@ namespace Empresa.Tests
         }
 
         // Un clic del usuario en la celda (columna por su encabezado) de la fila dada.
-        private static void Clic(DataGridView grilla, string columna, int fila)
-        {
-            int indice = grilla.Columns.Cast<DataGridViewColumn>().First(c => c.HeaderText == columna).Index;
-            typeof(DataGridView).GetMethod("OnCellClick", BindingFlags.NonPublic | BindingFlags.Instance)
-                .Invoke(grilla, new object[] { new DataGridViewCellEventArgs(indice, fila) });
-        }
-
         private static int Fila(DataGridView grilla, string columna, string valor)
         {
             return grilla.Rows.Cast<DataGridViewRow>().First(r => Convert.ToString(r.Cells[columna].Value) == valor).Index;
@@ -66,7 +53,7 @@ namespace Empresa.Tests
         [Fact]
         public void UsuarioElegidoDeLaTablaPasaALaTarea()
         {
-            Sesion();
+            Pantalla.Ingresar();
             Borrar();
             Db.Ejecutar("INSERT INTO usuarios (cedula, nombre, tipo_usuario, extension, Inactivar) VALUES (@0, 'Usuario T6 activo', '3', '', 0), (@1, 'Usuario T6 inactivo', '3', '', 1)", Activo, Inactivo);
             var f = My.MyProject.Forms.TablaUsuarios;
@@ -77,7 +64,7 @@ namespace Empresa.Tests
                 f.BtnActualizar.PerformClick();
                 f.TxtNombres.Text = "Usuario T6";
                 Assert.Equal(1, f.DataGridView1.Rows.Count);
-                Clic(f.DataGridView1, "Seleccionar", 0);
+                Pantalla.Clic(f.DataGridView1, "Seleccionar", 0);
 
                 Assert.Equal(Activo, My.MyProject.Forms.Tarea.TxtDocumentoUsuario.Text);
                 Assert.Equal("Usuario T6 activo", My.MyProject.Forms.Tarea.TxtNombreUsuario.Text);
@@ -106,7 +93,7 @@ namespace Empresa.Tests
         [Fact]
         public void PermisosGuardadosSeLeenComoSeDejaronEnLaPantalla()
         {
-            Sesion();
+            Pantalla.Ingresar();
             Borrar();
             string antes = Permisos();
             Db.Ejecutar("INSERT INTO tipousuario (TipoUsuario, PermisosGenerales, dias) VALUES (@0, @1, 0)", Tipo, antes);
@@ -175,7 +162,7 @@ namespace Empresa.Tests
             finally
             {
                 f.Dispose();
-                Sesion();
+                Pantalla.Ingresar();
                 Borrar();
             }
         }
@@ -184,7 +171,7 @@ namespace Empresa.Tests
         [Fact]
         public void TipoDeUsuarioNuevoEmpiezaSinPermisos()
         {
-            Sesion();
+            Pantalla.Ingresar();
             Borrar();
             var f = My.MyProject.Forms.CrearTipoUsuario;
             try
@@ -215,7 +202,7 @@ namespace Empresa.Tests
         [Fact]
         public void ConfiguracionDeComisionesSeGuardaYSeVuelveACargar()
         {
-            Sesion();
+            Pantalla.Ingresar();
             objConfigComisiones antes = new ClsConfiguracion().ConsultarConfiguracionComisiones();
             var f = My.MyProject.Forms.ConfigComisiones;
             try
@@ -281,7 +268,7 @@ namespace Empresa.Tests
         [Fact]
         public void TipoDeContratoNuevoSeCreaYSeEligeParaElContrato()
         {
-            Sesion();
+            Pantalla.Ingresar();
             Borrar();
             var f = My.MyProject.Forms.ContratoNuevo;
             try
@@ -292,7 +279,7 @@ namespace Empresa.Tests
                     AlAbrir = En<TablaTipoContrato>(t =>
                     {
                         t.Button1.PerformClick();
-                        Clic(t.DataGridView1, "Seleccionar", Fila(t.DataGridView1, "nombre", "T6 CONTRATO"));
+                        Pantalla.Clic(t.DataGridView1, "Seleccionar", Fila(t.DataGridView1, "nombre", "T6 CONTRATO"));
                     }, En<TipoContrato>(n => { n.txtNombre.Text = "T6 CONTRATO"; n.BtnGuardar.PerformClick(); }))
                 })
                     f.BtnTipoContrato.PerformClick();
@@ -313,7 +300,7 @@ namespace Empresa.Tests
         [Fact]
         public void ContratoDeLaOrdenSeGuardaConSuTipo()
         {
-            Sesion();
+            Pantalla.Ingresar();
             Borrar();
             var f = My.MyProject.Forms.ContratoNuevo;
             try
@@ -325,7 +312,7 @@ namespace Empresa.Tests
                     Assert.Contains("Indique la orden de pedido y el tipo de contrato", d.Mensajes);
 
                     f.txtNOrden.Text = Orden;
-                    d.AlAbrir = En<TablaTipoContrato>(t => Clic(t.DataGridView1, "Seleccionar", Fila(t.DataGridView1, "nombre", "LICENCIA DE USO")));
+                    d.AlAbrir = En<TablaTipoContrato>(t => Pantalla.Clic(t.DataGridView1, "Seleccionar", Fila(t.DataGridView1, "nombre", "LICENCIA DE USO")));
                     f.BtnTipoContrato.PerformClick();
                     f.BtnGuardar.PerformClick();
                     Assert.Contains("Contrato creado con éxito", d.Mensajes);

@@ -35,7 +35,7 @@ namespace Empresa.Tests
             var index = My.MyProject.Forms.Index;
             index.TxtIdusuario.Text = Db.Administrador;
             index.actualizarUsuario();
-            Sesion(Db.Administrador);
+            Pantalla.GuardarSesion(Db.Administrador);
             My.MyProject.Forms.TablaUsuarios.cargarGrilla();
         }
 
@@ -43,17 +43,10 @@ namespace Empresa.Tests
         {
             d.Dispose();
             Pantalla.CerrarFormularios();
-            Sesion(sesionAntes);
+            Pantalla.GuardarSesion(sesionAntes);
             Borrar();
             if (fallos.Count > 0)
                 throw new Exception("Falló la atención de un diálogo", fallos[0]);
-        }
-
-        private static void Sesion(string cedula)
-        {
-            var login = new Login();
-            login.GetType().GetMethod("cargarSesion", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(login, new object[] { cedula });
-            login.Dispose();
         }
 
         private static void Borrar()
