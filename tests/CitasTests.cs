@@ -68,25 +68,6 @@ namespace Empresa.Tests
             foreach (Form dialogo in dialogos) dialogo.Dispose();
         }
 
-        // Atiende una vez cada ventana que se abre: lo que el usuario hace en ella se hace desde la propia ventana
-        // (no dentro de la respuesta), para que las ventanas que abra a su vez también se respondan.
-        private static Func<Form, bool> Atender(Func<Form, Action> accion)
-        {
-            var atendidas = new HashSet<Form>();
-            return form =>
-            {
-                Action hacer = atendidas.Contains(form) ? null : accion(form);
-                if (hacer == null) return false;
-                atendidas.Add(form);
-                form.BeginInvoke(new Action(() =>
-                {
-                    try { hacer(); }
-                    finally { atendidas.Remove(form); }
-                }));
-                return false;
-            };
-        }
-
         // Las credenciales de Google que lee la cita; el sustituto de Google Calendar guarda los eventos junto a la cuenta.
         private static void ConGoogle(string cuenta, Action<Func<string>> prueba)
         {
@@ -338,7 +319,7 @@ namespace Empresa.Tests
             var f = My.MyProject.Forms.RptConsultas;
             try
             {
-                using (var d = new Dialogos { AlAbrir = Atender(form => form is EstadosConsulta e ? e.Button4.PerformClick : (Action)null) })
+                using (var d = new Dialogos { AlAbrir = Pantalla.Atender(form => form is EstadosConsulta e ? e.Button4.PerformClick : (Action)null) })
                 {
                     d.Textos.Enqueue("confirmó por teléfono");
                     f.Show();
@@ -368,7 +349,7 @@ namespace Empresa.Tests
             var f = My.MyProject.Forms.RptConsultas;
             try
             {
-                using (var d = new Dialogos { AlAbrir = Atender(form => form is EstadosConsulta e ? () => { e.Button3.PerformClick(); if (e.Visible) e.Close(); } : (Action)null) })
+                using (var d = new Dialogos { AlAbrir = Pantalla.Atender(form => form is EstadosConsulta e ? () => { e.Button3.PerformClick(); if (e.Visible) e.Close(); } : (Action)null) })
                 {
                     f.Show();
                     d.Textos.Enqueue("");
@@ -407,7 +388,7 @@ namespace Empresa.Tests
             {
                 using (var d = new Dialogos
                 {
-                    AlAbrir = Atender(form =>
+                    AlAbrir = Pantalla.Atender(form =>
                     {
                         switch (form)
                         {

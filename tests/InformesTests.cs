@@ -68,21 +68,6 @@ namespace Empresa.Tests
             return Convert.ToDouble(valor);
         }
 
-        // Los diálogos propios del programa que se atienden: en el que se abre se hace lo indicado y luego se cierra;
-        // los que ese abre los atienden los siguientes.
-        private static Func<Form, bool> En<T>(Action<T> accion, Func<Form, bool> otros = null) where T : Form
-        {
-            return form =>
-            {
-                if (form is T f)
-                {
-                    accion(f);
-                    return true;
-                }
-                return otros != null && otros(form);
-            };
-        }
-
         // Job 78: el índice de informes habilita cada botón según los permisos del tipo de usuario de la sesión.
         [Fact]
         public void IndiceDeInformesHabilitaSoloLosInformesDelTipoDeUsuario()
@@ -131,7 +116,7 @@ namespace Empresa.Tests
                 f.Show();
                 using (new Dialogos
                 {
-                    AlAbrir = En<ElegirFechas>(e =>
+                    AlAbrir = Pantalla.En<ElegirFechas>(e =>
                     {
                         e.dtDesde.Value = new DateTime(2001, 6, 15);
                         e.dtHasta.Value = new DateTime(2001, 6, 15);
@@ -170,7 +155,7 @@ namespace Empresa.Tests
                 f.Show();
                 using (var d = new Dialogos
                 {
-                    AlAbrir = En<ElegirFechas>(e =>
+                    AlAbrir = Pantalla.En<ElegirFechas>(e =>
                     {
                         e.dtDesde.Value = new DateTime(2001, 6, 16);
                         e.dtHasta.Value = new DateTime(2001, 6, 15);
@@ -220,7 +205,7 @@ namespace Empresa.Tests
                 f.Show();
                 using (new Dialogos
                 {
-                    AlAbrir = En<rptproductosVendidos>(r =>
+                    AlAbrir = Pantalla.En<rptproductosVendidos>(r =>
                     {
                         r.Filtro3.Text = "Optica T6";
                         productos = r.NProductos.Text;
@@ -228,7 +213,7 @@ namespace Empresa.Tests
                         Pantalla.Clic(r.ChkTotalizar);
                         totalizado = r.DataGridView2.Rows.Cast<DataGridViewRow>().Select(x => new[] { x.Cells["identificador"].Value, x.Cells["cantidad"].Value, x.Cells["ValorVenta"].Value }).ToList();
                         r.ImprimirToolStripMenuItem.PerformClick();
-                    }, En<VisorFacturas>(v => informe = v.CrystalReportViewer1.ReportSource))
+                    }, Pantalla.En<VisorFacturas>(v => informe = v.CrystalReportViewer1.ReportSource))
                 })
                     f.btnproductosvendidos.PerformClick();
 
@@ -270,7 +255,7 @@ namespace Empresa.Tests
 
                 f.Filtro1.Text = Cliente2;
                 string estado = "";
-                using (new Dialogos { AlAbrir = En<EstadosCliente>(e => { estado = e.Button2.Text; e.Button2.PerformClick(); }) })
+                using (new Dialogos { AlAbrir = Pantalla.En<EstadosCliente>(e => { estado = e.Button2.Text; e.Button2.PerformClick(); }) })
                     Pantalla.Clic(f.DataGridView1, "Estado", 0);
 
                 Assert.Equal(estado, Db.Valor("SELECT Estado FROM clientes WHERE idcliente = @0", Cliente2));
@@ -436,7 +421,7 @@ namespace Empresa.Tests
                 f.Show();
                 using (new Dialogos
                 {
-                    AlAbrir = En<Rptinventario>(r =>
+                    AlAbrir = Pantalla.En<Rptinventario>(r =>
                     {
                         r.txtBuscar.Text = "T6";
                         filas = r.DataGridView1.Rows.Cast<DataGridViewRow>().Select(x => new[] { x.Cells["Codigo"].Value, x.Cells["Cantidad"].Value }).ToList();
@@ -474,7 +459,7 @@ namespace Empresa.Tests
                 f.Show();
                 using (new Dialogos
                 {
-                    AlAbrir = En<rptfacturas>(r =>
+                    AlAbrir = Pantalla.En<rptfacturas>(r =>
                     {
                         r.txtBuscar.Text = "T6F";
                         estados = r.DataGridView1.Rows.Cast<DataGridViewRow>().Select(x => x.Cells["NFactura"].Value + " " + x.Cells["StatusFactura"].Value).ToList();
@@ -509,7 +494,7 @@ namespace Empresa.Tests
                 f.Show();
                 using (new Dialogos
                 {
-                    AlAbrir = En<rptClientes>(r =>
+                    AlAbrir = Pantalla.En<rptClientes>(r =>
                     {
                         r.txtBuscar.Text = "Optica T6";
                         documentos = r.DataGridView1.Rows.Cast<DataGridViewRow>().Select(x => x.Cells["Documento"].Value.ToString()).ToList();
@@ -543,7 +528,7 @@ namespace Empresa.Tests
                 f.Show();
                 using (new Dialogos
                 {
-                    AlAbrir = En<RptMeta>(r =>
+                    AlAbrir = Pantalla.En<RptMeta>(r =>
                     {
                         r.txtBuscar.Text = "Optica T6";
                         documentos = r.DataGridView1.Rows.Cast<DataGridViewRow>().Select(x => x.Cells["Documento"].Value.ToString()).ToList();
@@ -641,7 +626,7 @@ namespace Empresa.Tests
                 f.Show();
                 using (var d = new Dialogos
                 {
-                    AlAbrir = En<InformeZalmebexCrear>(c =>
+                    AlAbrir = Pantalla.En<InformeZalmebexCrear>(c =>
                     {
                         c.TxtNombre.Text = "T6 nuevo";
                         c.TxtCodigo.Text = "select 'T6' as uno union select 'T6b'";
@@ -660,7 +645,7 @@ namespace Empresa.Tests
 
                 using (new Dialogos
                 {
-                    AlAbrir = En<InformeZalmebexCrear>(c =>
+                    AlAbrir = Pantalla.En<InformeZalmebexCrear>(c =>
                     {
                         nombreCargado = c.TxtNombre.Text;
                         codigoCargado = c.TxtCodigo.Text;
@@ -674,7 +659,7 @@ namespace Empresa.Tests
                 Assert.Equal("select 1", Db.Valor("SELECT Codigo FROM informespersonalizados WHERE nombre = 'T6 renombrado'"));
                 Assert.Null(Db.Valor("SELECT Codigo FROM informespersonalizados WHERE nombre = 'T6 existente'"));
 
-                using (new Dialogos { AlAbrir = En<InformesZalmebexPreguntas>(p => { p.TxtRespuesta.Text = "nueva"; p.BtnGuardar.PerformClick(); }) })
+                using (new Dialogos { AlAbrir = Pantalla.En<InformesZalmebexPreguntas>(p => { p.TxtRespuesta.Text = "nueva"; p.BtnGuardar.PerformClick(); }) })
                     Pantalla.Clic(f.DataGridView2, "Ver", Filas(f.DataGridView2, "pregunta", "T6 ¿pregunta?")[0].Index);
                 Assert.Equal("nueva", Db.Valor("SELECT respuesta FROM preguntasfrecuentes WHERE pregunta = 'T6 ¿pregunta?'"));
             }

@@ -203,6 +203,40 @@ namespace Empresa.Tests
             objeto.GetType().GetMethod(metodo, Metodo, null, args.Select(a => a.GetType()).ToArray(), null).Invoke(objeto, args);
         }
 
+        // Atiende una vez cada ventana que se abre: lo que el usuario hace en ella se hace desde la propia ventana
+        // (no dentro de la respuesta), para que las ventanas que abra a su vez también se respondan.
+        internal static Func<Form, bool> Atender(Func<Form, Action> accion)
+        {
+            var atendidas = new HashSet<Form>();
+            return form =>
+            {
+                Action hacer = atendidas.Contains(form) ? null : accion(form);
+                if (hacer == null) return false;
+                atendidas.Add(form);
+                form.BeginInvoke(new Action(() =>
+                {
+                    try { hacer(); }
+                    finally { atendidas.Remove(form); }
+                }));
+                return false;
+            };
+        }
+
+        // Los diálogos propios del programa que se atienden: en el que se abre se hace lo indicado y luego se cierra;
+        // los que ese abre los atienden los siguientes.
+        internal static Func<Form, bool> En<T>(Action<T> accion, Func<Form, bool> otros = null) where T : Form
+        {
+            return form =>
+            {
+                if (form is T f)
+                {
+                    accion(f);
+                    return true;
+                }
+                return otros != null && otros(form);
+            };
+        }
+
         internal static void Clic(Control control)
         {
             typeof(Control).GetMethod("OnClick", Metodo).Invoke(control, new object[] { EventArgs.Empty });

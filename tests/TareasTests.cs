@@ -59,25 +59,6 @@ namespace Empresa.Tests
             foreach (Form dialogo in dialogos) dialogo.Dispose();
         }
 
-        // Atiende una vez cada ventana que se abre: lo que el usuario hace en ella se hace desde la propia ventana
-        // (no dentro de la respuesta), para que las ventanas que abra a su vez también se respondan.
-        private static Func<Form, bool> Atender(Func<Form, Action> accion)
-        {
-            var atendidas = new HashSet<Form>();
-            return form =>
-            {
-                Action hacer = atendidas.Contains(form) ? null : accion(form);
-                if (hacer == null) return false;
-                atendidas.Add(form);
-                form.BeginInvoke(new Action(() =>
-                {
-                    try { hacer(); }
-                    finally { atendidas.Remove(form); }
-                }));
-                return false;
-            };
-        }
-
         // La lista de tareas con el asignado escrito en su filtro.
         private static rptTareas Lista()
         {
@@ -123,7 +104,7 @@ namespace Empresa.Tests
             var f = My.MyProject.Forms.Tarea;
             try
             {
-                using (var d = new Dialogos { AlAbrir = Atender(form => form is TablaUsuarios t ? () => Elegir(t, Tecnico) : (Action)null) })
+                using (var d = new Dialogos { AlAbrir = Pantalla.Atender(form => form is TablaUsuarios t ? () => Elegir(t, Tecnico) : (Action)null) })
                 {
                     f.Show();
                     f.TxtNombre.Text = "T3 revisar facturas";
@@ -161,7 +142,7 @@ namespace Empresa.Tests
                 int seguimientos = -1;
                 using (var d = new Dialogos
                 {
-                    AlAbrir = Atender(form => form is TareaSeguimiento t ? () =>
+                    AlAbrir = Pantalla.Atender(form => form is TareaSeguimiento t ? () =>
                     {
                         t.TxtSeguimiento.Text = "llamé al cliente";
                         t.BtnAgregarSeguimiento.PerformClick();
@@ -241,7 +222,7 @@ namespace Empresa.Tests
             {
                 using (var d = new Dialogos
                 {
-                    AlAbrir = Atender(form =>
+                    AlAbrir = Pantalla.Atender(form =>
                     {
                         switch (form)
                         {
@@ -291,7 +272,7 @@ namespace Empresa.Tests
             {
                 using (var d = new Dialogos
                 {
-                    AlAbrir = Atender(form =>
+                    AlAbrir = Pantalla.Atender(form =>
                     {
                         switch (form)
                         {
@@ -360,7 +341,7 @@ namespace Empresa.Tests
             {
                 using (var d = new Dialogos
                 {
-                    AlAbrir = Atender(form => form is BuscarTabla b ? () =>
+                    AlAbrir = Pantalla.Atender(form => form is BuscarTabla b ? () =>
                     {
                         b.Filtro2.Text = "T3 acta de junta";
                         encontradas.Add(Valores(b.DataGridView1, "N°"));

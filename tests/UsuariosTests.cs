@@ -33,21 +33,6 @@ namespace Empresa.Tests
             return grilla.Rows.Cast<DataGridViewRow>().First(r => Convert.ToString(r.Cells[columna].Value) == valor).Index;
         }
 
-        // Los diálogos propios del programa que se atienden: en el que se abre se hace lo indicado y luego se cierra;
-        // los que ese abre los atienden los siguientes.
-        private static Func<Form, bool> En<T>(Action<T> accion, Func<Form, bool> otros = null) where T : Form
-        {
-            return form =>
-            {
-                if (form is T f)
-                {
-                    accion(f);
-                    return true;
-                }
-                return otros != null && otros(form);
-            };
-        }
-
         // Job 96: la tabla de usuarios (actualizada) lista solo los activos, se filtra por nombre, y el elegido pasa a la
         // tarea.
         [Fact]
@@ -276,11 +261,11 @@ namespace Empresa.Tests
                 f.Show();
                 using (new Dialogos
                 {
-                    AlAbrir = En<TablaTipoContrato>(t =>
+                    AlAbrir = Pantalla.En<TablaTipoContrato>(t =>
                     {
                         t.Button1.PerformClick();
                         Pantalla.Clic(t.DataGridView1, "Seleccionar", Fila(t.DataGridView1, "nombre", "T6 CONTRATO"));
-                    }, En<TipoContrato>(n => { n.txtNombre.Text = "T6 CONTRATO"; n.BtnGuardar.PerformClick(); }))
+                    }, Pantalla.En<TipoContrato>(n => { n.txtNombre.Text = "T6 CONTRATO"; n.BtnGuardar.PerformClick(); }))
                 })
                     f.BtnTipoContrato.PerformClick();
 
@@ -312,7 +297,7 @@ namespace Empresa.Tests
                     Assert.Contains("Indique la orden de pedido y el tipo de contrato", d.Mensajes);
 
                     f.txtNOrden.Text = Orden;
-                    d.AlAbrir = En<TablaTipoContrato>(t => Pantalla.Clic(t.DataGridView1, "Seleccionar", Fila(t.DataGridView1, "nombre", "LICENCIA DE USO")));
+                    d.AlAbrir = Pantalla.En<TablaTipoContrato>(t => Pantalla.Clic(t.DataGridView1, "Seleccionar", Fila(t.DataGridView1, "nombre", "LICENCIA DE USO")));
                     f.BtnTipoContrato.PerformClick();
                     f.BtnGuardar.PerformClick();
                     Assert.Contains("Contrato creado con éxito", d.Mensajes);
